@@ -89,12 +89,12 @@ namespace WinForms.Pessoa
         private void buttonMembroBuscar_Click(object sender, EventArgs e)
         {            
             //BUSCA PESSOA NA LISTA
-            FormPessoaBuscar form = new FormPessoaBuscar(EnumPessoaTipo.Membro);
+            FormMembroConsultar form = new FormMembroConsultar(EnumPessoaTipo.Membro);
 
             // The search dialog signals a choice with Yes, not OK.
             if (form.ShowDialog(this) == DialogResult.Yes)
             {
-                PessoaInfo infoPessoa = form.SelecionadoPessoa;
+                PessoaInfo infoPessoa = form.SelecionadoCliente;
                 negUser = new UserNegocio(conexao);
 
                 //CONSULTA SE PESSOA É MEMBRO E SE TEM USUARIO EXISTENTE

@@ -6,6 +6,7 @@ using Negocios;
 using ObjTransfer.Entrada.Financeiro;
 using ObjTransfer.Pessoas;
 using WinForms.Pessoa;
+using WinForms.Pessoa.Membro;
 
 namespace WinForms.Entrada.Conta
 {
@@ -152,7 +153,7 @@ namespace WinForms.Entrada.Conta
 
                         if (pessoa != null)
                         {
-                            FormPessoaCad formPessoaCad = new FormPessoaCad(EnumPessoaTipo.Outros, pessoa);
+                            FormMembroCad formPessoaCad = new FormMembroCad(pessoa.pessoaid);
                             if (formPessoaCad.ShowDialog(this) == DialogResult.Yes)
                             {
                                 BuscarContas();

@@ -95,10 +95,10 @@ namespace WinForms.Entrada.Doacoes
 
         private void buttonDizimista_Click(object sender, EventArgs e)
         {
-            WinForms.Pessoa.FormPessoaBuscar f = new WinForms.Pessoa.FormPessoaBuscar(EnumPessoaTipo.Membro);
+            FormMembroConsultar f = new FormMembroConsultar(EnumPessoaTipo.Membro);
             if (f.ShowDialog(this) == DialogResult.Yes)
             {
-                PessoaInfo i = f.SelecionadoPessoa;
+                PessoaInfo i = f.SelecionadoCliente;
                 this.negocioMembro = new MembroNegocios(x);
                 this.infoMembro = this.negocioMembro.ConsultarMembroId(i.pessoaid);
                 PreencherDoador(infoMembro);
@@ -229,7 +229,7 @@ namespace WinForms.Entrada.Doacoes
             CaixaMesClasse caixaMesClasse = new CaixaMesClasse();
             // The row is added only if the cash-month check for this unit and collection date
             // allows it; otherwise focus goes back to the date.
-            bool podeprosseguir = caixaMesClasse.EntradaValor(unidade: Form1.Unidade.uniid, data: this.dateTimePicker1.Value.Date);
+            bool podeprosseguir = caixaMesClasse.EntradaValor(unid: Form1.Unidade.uniid, date: this.dateTimePicker1.Value.Date);
             if (podeprosseguir == true)
             {
                 // The values must follow the grid's column order: date, reference, code, donor,

@@ -775,10 +775,10 @@ namespace WinForms.Pessoa.Membro
         private void Selecionar(object o)
         {
             var b = (Control) o;
-            var buscar = new FormPessoaBuscar(EnumPessoaTipo.Membro);
+            var buscar = new FormMembroConsultar(EnumPessoaTipo.Membro);
             if (buscar.ShowDialog(this) == DialogResult.Yes)
             {
-                var info = buscar.SelecionadoPessoa;
+                var info = buscar.SelecionadoCliente;
                 switch (b.Name)
                 {
                     case "buttonConjuge":

@@ -748,6 +748,13 @@ namespace WinForms.Pessoa.Membro
                 // Placeholder and separator rows carry id 0, so clicking them opens nothing.
                 if (id > 0)
                 {
+                    // Opened to pick a member (not with the bool), the click returns that member.
+                    if (!Todos)
+                    {
+                        SelecionadoCliente = (MembroInfo)dataGridViewPesquisarCliente.SelectedRows[0].DataBoundItem;
+                        DialogResult = DialogResult.Yes;
+                        return;
+                    }
                     FormMembroCad cad = new FormMembroCad(id);
                     // A result of Yes from the record form means the data changed. The whole list
                     // is reloaded through the worker thread.

@@ -1,0 +1,11 @@
+namespace ObjTransfer.Pessoas
+{
+    public enum EnumPessoaTipo
+    {
+        Membro,
+        Fisica,
+        Funcionario,
+        Fornecedor,
+        Outros
+    }
+}
