@@ -41,6 +41,17 @@ namespace Tests
         }
 
         /// <summary>
+        /// Clicks the name link of the member's row in FormMembroConsultar.
+        /// </summary>
+        public static void ClicarMembro(Form busca, int id)
+        {
+            DataGridView grade = Campo<DataGridView>(busca, "dataGridViewPesquisarCliente");
+            DataGridViewRow linha = grade.Rows.Cast<DataGridViewRow>().First(r => Convert.ToInt32(r.Cells["colCod"].Value) == id);
+            linha.Selected = true;
+            Evento(busca, "dataGridViewPesquisarCliente_CellContentClick", new DataGridViewCellEventArgs(3, linha.Index));
+        }
+
+        /// <summary>
         /// Calls a handler of the form by name, as its designer wiring would.
         /// </summary>
         public static void Evento(object form, string metodo, EventArgs e = null)
@@ -60,13 +71,24 @@ namespace Tests
             HashSet<Form> respondidos = new HashSet<Form>();
             Vistos.Clear();
             string erro = null;
+            DateTime ultima = DateTime.Now;
             Timer timer = new Timer { Interval = 50 };
             timer.Tick += (s, e) =>
             {
+                // A dialog still open long after its answer would hang the test: close it.
+                Form preso = respondidos.FirstOrDefault(f => f.Visible && !f.IsDisposed);
+                if (preso != null && (DateTime.Now - ultima).TotalSeconds > 10)
+                {
+                    erro = "Diálogo não fechou: " + preso.Text + " (vistos: " + string.Join(", ", Vistos) + ")";
+                    respondidos.Remove(preso);
+                    preso.DialogResult = DialogResult.Cancel;
+                    return;
+                }
                 Form dialogo = Application.OpenForms.Cast<Form>().LastOrDefault(f => f.Modal && f.Visible && !respondidos.Contains(f));
                 if (dialogo == null)
                     return;
                 respondidos.Add(dialogo);
+                ultima = DateTime.Now;
                 Vistos.Add(dialogo.GetType().Name + ": " + dialogo.Text);
                 if (fila.Count == 0)
                 {
@@ -74,7 +96,10 @@ namespace Tests
                     dialogo.DialogResult = DialogResult.Cancel;
                     return;
                 }
-                fila.Dequeue()(dialogo);
+                // Answered from the dialog's own loop, so an answer that opens another dialog
+                // leaves this tick free to answer that one.
+                Action<Form> resposta = fila.Dequeue();
+                dialogo.BeginInvoke(new Action(() => resposta(dialogo)));
             };
             timer.Start();
             try

@@ -142,6 +142,7 @@ namespace WinForms.Pessoa
             this.maskedTextBoxCpf.Location = new Point(12, 32);
             this.maskedTextBoxCpf.Mask = "000,000,000-00";
             this.maskedTextBoxCpf.Name = "maskedTextBoxCpf";
+            this.maskedTextBoxCpf.TextMaskFormat = MaskFormat.ExcludePromptAndLiterals;
             this.maskedTextBoxCpf.Size = new Size(100, 20);
             this.maskedTextBoxCpf.TabIndex = 3;
             this.maskedTextBoxCpf.TextChanged += new EventHandler(this.maskedTextBoxCpf_TextChanged);

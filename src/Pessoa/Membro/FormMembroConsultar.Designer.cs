@@ -447,6 +447,7 @@ namespace WinForms.Pessoa.Membro
             maskedTextBoxCpf.Location = new System.Drawing.Point(63, 35);
             maskedTextBoxCpf.Mask = "000,000,000-00";
             maskedTextBoxCpf.Name = "maskedTextBoxCpf";
+            maskedTextBoxCpf.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
             maskedTextBoxCpf.Size = new System.Drawing.Size(94, 20);
             maskedTextBoxCpf.TabIndex = 3;
             // 
@@ -464,6 +465,7 @@ namespace WinForms.Pessoa.Membro
             maskedTextBoxTel.Location = new System.Drawing.Point(257, 35);
             maskedTextBoxTel.Mask = "(00) 0 0000-0000";
             maskedTextBoxTel.Name = "maskedTextBoxTel";
+            maskedTextBoxTel.TextMaskFormat = System.Windows.Forms.MaskFormat.ExcludePromptAndLiterals;
             maskedTextBoxTel.Size = new System.Drawing.Size(96, 20);
             maskedTextBoxTel.TabIndex = 7;
             // 

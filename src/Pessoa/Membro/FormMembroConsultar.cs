@@ -73,8 +73,8 @@ namespace WinForms.Pessoa.Membro
         }
 
         /// <summary>
-        /// Filters the cached list by name. Names are upper-cased before the comparison, but
-        /// pesquisa is used exactly as typed. An empty pesquisa matches every member, because
+        /// Filters the cached list by name. Names and pesquisa are both upper-cased before the
+        /// comparison. An empty pesquisa matches every member, because
         /// Contains("") is true.
         /// </summary>
         private void RealizarPesquisa()
@@ -82,7 +82,7 @@ namespace WinForms.Pessoa.Membro
             dataGridViewPesquisarCliente.DataSource = null;
 
             MembroColecao linqTest = new MembroColecao();
-            foreach (var v in colecaoMembros.Where(w => w.pessoanome.ToUpper().Contains(pesquisa)))
+            foreach (var v in colecaoMembros.Where(w => w.pessoanome.ToUpper().Contains(pesquisa.ToUpper())))
             {
                 linqTest.Add(v);
             }
@@ -304,7 +304,7 @@ namespace WinForms.Pessoa.Membro
 
         private void buttonCliente_Click(object sender, EventArgs e)
         {
-            FormMembroCad cad = new FormMembroCad(EnumPessoaTipo.Fisica);
+            FormMembroCad cad = new FormMembroCad(EnumPessoaTipo.Membro);
             if (cad.ShowDialog(this) == DialogResult.Yes)
             {
                 negocioMembro = new MembroNegocios(conexao);
@@ -543,9 +543,9 @@ namespace WinForms.Pessoa.Membro
                 }
                 else if (!String.IsNullOrEmpty(textBoxMail.Text))
                 {
-                    // The typed e-mail is lower-cased and Contains is case-sensitive, so the
-                    // stored address must hold that lower-case text to match.
-                    foreach (var v in colecaoMembros.Where(w => w.pessoaemail.Contains(textBoxMail.Text.ToLower())))
+                    // Both the typed and the stored e-mail are lower-cased, so case never stops a
+                    // match.
+                    foreach (var v in colecaoMembros.Where(w => w.pessoaemail.ToLower().Contains(textBoxMail.Text.ToLower())))
                     {
                         colecao.Add(v);
                     }

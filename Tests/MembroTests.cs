@@ -1,0 +1,162 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using Negocios;
+using ObjTransfer;
+using ObjTransfer.Pessoas;
+using WinForms.Pessoa.Membro;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// Member register and search, as the user runs them from Form1's "Membros".
+    /// </summary>
+    public class MembroTests : Banco
+    {
+        private static DataGridView Grade(Form busca) => Tela.Campo<DataGridView>(busca, "dataGridViewPesquisarCliente");
+
+        private static string[] Nomes(Form busca) => Grade(busca).Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells["colNome"].Value)).ToArray();
+
+        private static Action<Form> Data(DateTime data)
+        {
+            return f =>
+            {
+                Tela.Campo<DateTimePicker>(f, "dateTimePickerData").Value = data;
+                Tela.Clicar(f, "buttonConfirmar");
+            };
+        }
+
+        [Fact]
+        public void NovoMembroPelaBuscaEGravadoEReabertoComoSalvo()
+        {
+            int pai = NovoMembro("JOSE DA SILVA", "52998224725");
+            FormMembroConsultar busca = Tela.Mostrar(new FormMembroConsultar(true));
+
+            Tela.Responder(() => Tela.Clicar(busca, "buttonCliente"), f =>
+            {
+                Tela.Campo<MaskedTextBox>(f, "maskedTextBoxCpf").Text = "11144477735";
+                Tela.Evento(f, "MaskedTextBoxCpf_Leave");
+                Tela.Campo<TextBox>(f, "textBoxNome").Text = "Maria da Silva Souza";
+                Tela.Campo<ComboBox>(f, "comboBoxSexo").SelectedIndex = 1;
+                Tela.Campo<MaskedTextBox>(f, "maskedTextBoxTel1").Text = "71999998888";
+                Tela.Campo<TextBox>(f, "textBoxEmail").Text = "Maria@Exemplo.com";
+                Tela.Campo<TextBox>(f, "textBoxComplemento").Text = "CASA";
+                Tela.Campo<TextBox>(f, "textBoxCidade").Text = "SALVADOR";
+                Tela.Clicar(f, "buttonAddPai");
+                Tela.Clicar(f, "buttonAddNiver");
+                Tela.Clicar(f, "buttonSalvar");
+            }, b => Tela.ClicarMembro(b, pai), Data(new DateTime(1990, 5, 20)), Tela.Sim, Tela.Ok);
+
+            MembroInfo salvo = new MembroNegocios(conexao).ConsultarMembroId(pai + 1);
+            Assert.Contains("MEMBRO Maria da Silva Souza", Nomes(busca));
+            Assert.Equal(EnumPessoaTipo.Membro, salvo.pessoatipo);
+            Assert.Equal(1, Convert.ToInt32(Escalar("SELECT count(*) FROM parente WHERE parenteidparente = @pai AND parentetipo = 2", new { pai })));
+            Assert.Equal(WinForms.Form1.User.useidpessoa, Convert.ToInt32(Escalar("SELECT usercadiduser FROM pessoausercad WHERE usercadidpessoa = @id", new { id = salvo.pessoaid })));
+
+            FormMembroCad cad = Tela.Mostrar(new FormMembroCad(salvo.pessoaid));
+            Assert.Equal("11144477735", Tela.Campo<MaskedTextBox>(cad, "maskedTextBoxCpf").Text);
+            Assert.Equal("20/maio/1990", Tela.Campo<TextBox>(cad, "textBoxNiver").Text);
+            Assert.Equal("JOSE DA SILVA", Tela.Campo<TextBox>(cad, "textBoxPai").Text);
+            Assert.Equal("F", Tela.Campo<ComboBox>(cad, "comboBoxSexo").Text);
+            Assert.Equal("MEMBROS", Convert.ToString(Tela.Campo<DataGridView>(cad, "dataGridViewGrupo").Rows[0].Cells[1].Value));
+            Assert.False(Tela.Campo<Button>(cad, "buttonSalvar").Enabled);
+
+            Tela.Campo<TextBox>(cad, "textBoxNome").Text = "Maria Souza";
+            Tela.Responder(() => Tela.Clicar(cad, "buttonSalvar"), Tela.Sim, Tela.Ok);
+            Assert.Equal(DialogResult.Yes, cad.DialogResult);
+            Assert.Equal("Maria Souza", new MembroNegocios(conexao).ConsultarMembroId(salvo.pessoaid).pessoanome);
+            cad.Dispose();
+            busca.Dispose();
+        }
+
+
+        [Fact]
+        public void BuscaPorNomeSemCaixaEOLinkAbreEAtualizaALista()
+        {
+            int maria = NovoMembro("MARIA SOUZA", "11144477735", false);
+            NovoMembro("JOAO PEREIRA", "52998224725");
+            FormMembroConsultar busca = Tela.Mostrar(new FormMembroConsultar(true));
+            Assert.Equal(3, Nomes(busca).Length);
+
+            Tela.Campo<TextBox>(busca, "textBoxPesquisar").Text = "maria";
+            Tela.Clicar(busca, "buttonBuscar");
+            Assert.Equal(new[] { "MEMBRO MARIA SOUZA" }, Nomes(busca));
+
+            Tela.Responder(() => Tela.ClicarMembro(busca, maria), f =>
+            {
+                Tela.Campo<TextBox>(f, "textBoxNome").Text = "MARIA SOUZA LIMA";
+                Tela.Clicar(f, "buttonSalvar");
+            }, Tela.Sim, Tela.Ok);
+            Assert.Contains("MEMBRO MARIA SOUZA LIMA", Nomes(busca));
+            busca.Dispose();
+        }
+
+        [Fact]
+        public void BuscaAvancadaPorFiltrosEPorIdentificador()
+        {
+            EnderecoInfo centro = new EnderecoInfo { enderecouf = "BA", enderecocidade = "SALVADOR", enderecobairro = "CENTRO" };
+            int ana = NovoMembro("ANA LIMA", "11144477735", false, "Ana.Lima@Exemplo.com", endereco: centro);
+            NovoMembro("BIA ROCHA", "52998224725", false, endereco: new EnderecoInfo { enderecouf = "BA", enderecocidade = "SALVADOR", enderecobairro = "BARRA" });
+            NovoMembro("CARLOS REIS", "39053344705", true, endereco: new EnderecoInfo { enderecouf = "SP", enderecocidade = "SANTOS", enderecobairro = "GONZAGA" });
+            FormMembroConsultar busca = Tela.Mostrar(new FormMembroConsultar(true));
+            Tela.Clicar(busca, "buttonAvancado");
+
+            Tela.Campo<ComboBox>(busca, "comboBoxSexo").Text = "F";
+            Tela.Clicar(busca, "buttonBuscarAvancada");
+            Assert.Equal(new[] { "MEMBRO ANA LIMA", "MEMBRO BIA ROCHA" }, Nomes(busca));
+
+            ComboBox uf = Tela.Campo<ComboBox>(busca, "comboBoxUF");
+            ComboBox cidade = Tela.Campo<ComboBox>(busca, "comboBoxCidade");
+            ComboBox bairro = Tela.Campo<ComboBox>(busca, "comboBoxBairro");
+            Assert.Equal(new[] { "*", "BA", "SP" }, uf.Items.Cast<string>());
+            uf.SelectedItem = "BA";
+            Assert.Equal(new[] { "*", "SALVADOR" }, cidade.Items.Cast<string>());
+            cidade.SelectedItem = "SALVADOR";
+            Assert.Equal(new[] { "*", "BARRA", "CENTRO" }, bairro.Items.Cast<string>());
+            bairro.SelectedItem = "CENTRO";
+            Tela.Clicar(busca, "buttonBuscarAvancada");
+            Assert.Equal(new[] { "MEMBRO ANA LIMA" }, Nomes(busca));
+
+            Tela.Clicar(busca, "buttonLimpar");
+            Assert.Equal(4, Nomes(busca).Length);
+
+            // One identifier at a time, the filters cleared by typing it.
+            Tela.Campo<MaskedTextBox>(busca, "maskedTextBoxCpf").Text = "39053344705";
+            Tela.Clicar(busca, "buttonBuscarAvancada");
+            Assert.Equal(new[] { "MEMBRO CARLOS REIS" }, Nomes(busca));
+            Tela.Clicar(busca, "buttonLimpar");
+            Tela.Campo<TextBox>(busca, "textBoxMail").Text = "ana.lima@exemplo";
+            Tela.Clicar(busca, "buttonBuscarAvancada");
+            Assert.Equal(new[] { "MEMBRO ANA LIMA" }, Nomes(busca));
+            Tela.Clicar(busca, "buttonLimpar");
+            Tela.Campo<TextBox>(busca, "textBoxCod").Text = ana.ToString();
+            Tela.Clicar(busca, "buttonBuscarAvancada");
+            Assert.Equal(new[] { "MEMBRO ANA LIMA" }, Nomes(busca));
+
+            Tela.Clicar(busca, "buttonSimples");
+            Assert.False(Tela.Campo<Panel>(busca, "panelAvancado").Visible);
+            Assert.Equal(4, Nomes(busca).Length);
+            busca.Dispose();
+        }
+
+        [Fact]
+        public void AniversariantesDoMesComCasamentosAbaixoDoTitulo()
+        {
+            DateTime hoje = DateTime.Today;
+            NovoMembro("ANA LIMA", "11144477735", false, nascimento: new DateTime(1980, hoje.Month, 1));
+            NovoMembro("CARLOS REIS", "39053344705", casamento: new DateTime(2000, hoje.Month, 2));
+            FormMembroConsultar busca = Tela.Mostrar(new FormMembroConsultar(true));
+
+            Tela.Clicar(busca, "buttonNiver");
+            Assert.Equal(new[] { "MEMBRO ANA LIMA", "", "ANIVERSARIANTES DO MÊS: CASAMENTO", "MEMBRO CARLOS REIS" }, Nomes(busca));
+            Assert.Equal((hoje.Year - 1980) + " anos de vida!", Grade(busca).Rows[0].Cells["colNatural"].Value);
+            Assert.Equal((hoje.Year - 2000) + " anos de casamento!", Grade(busca).Rows[3].Cells["colNatural"].Value);
+
+            Tela.Clicar(busca, "buttonNiver");
+            Assert.Equal("Lista de Membros", Tela.Campo<Label>(busca, "labelListaMembro").Text);
+            Assert.Equal(3, Nomes(busca).Length);
+            busca.Dispose();
+        }
+    }
+}
