@@ -149,7 +149,7 @@ namespace Tests
         [InlineData("11222333000181", true)]
         [InlineData("11222333000182", false)]
         [InlineData("529982247", false)]
-        [InlineData("529.982.247-25", false)]
+        [InlineData("529.982.247-2X", false)]
         public void CpfCnpjDigitos(string texto, bool valido)
         {
             Assert.Equal(valido, new ValidarCpfCnpj(texto).CpfCpnjValido());

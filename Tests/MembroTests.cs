@@ -57,6 +57,9 @@ namespace Tests
             FormMembroCad cad = Tela.Mostrar(new FormMembroCad(salvo.pessoaid));
             Assert.Equal("11144477735", Tela.Campo<MaskedTextBox>(cad, "maskedTextBoxCpf").Text);
             Assert.Equal("20/maio/1990", Tela.Campo<TextBox>(cad, "textBoxNiver").Text);
+            DateTime hoje = DateTime.Today;
+            int anos = hoje.Year - 1990 - (hoje < new DateTime(hoje.Year, 5, 20) ? 1 : 0);
+            Assert.Equal(anos + " Anos", Tela.Campo<Label>(cad, "labelAno").Text);
             Assert.Equal("JOSE DA SILVA", Tela.Campo<TextBox>(cad, "textBoxPai").Text);
             Assert.Equal("F", Tela.Campo<ComboBox>(cad, "comboBoxSexo").Text);
             Assert.Equal("MEMBROS", Convert.ToString(Tela.Campo<DataGridView>(cad, "dataGridViewGrupo").Rows[0].Cells[1].Value));
@@ -157,6 +160,144 @@ namespace Tests
             Assert.Equal("Lista de Membros", Tela.Campo<Label>(busca, "labelListaMembro").Text);
             Assert.Equal(3, Nomes(busca).Length);
             busca.Dispose();
+        }
+
+        private static Action<Form> Texto(string texto)
+        {
+            return f =>
+            {
+                Tela.Campo<TextBox>(f, "textBoxDescricao").Text = texto;
+                Tela.Clicar(f, "buttonConfirmar");
+            };
+        }
+
+        /// <summary>
+        /// Picks a row of FormTextoFormat's code and description picker, keeping what it listed.
+        /// </summary>
+        private static Action<Form> Escolher(int linha, System.Collections.Generic.List<string> listados = null)
+        {
+            return f =>
+            {
+                DataGridView grade = f.Controls.OfType<DataGridView>().First();
+                listados?.AddRange(grade.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[1].Value)));
+                grade.Rows[linha].Selected = true;
+                f.Controls.OfType<Button>().First().PerformClick();
+            };
+        }
+
+        private static FormMembroCad NovoCadastro()
+        {
+            return Tela.Mostrar(new FormMembroCad(EnumPessoaTipo.Membro));
+        }
+
+        private static void Aba(Form cad, string aba)
+        {
+            Tela.Campo<TabControl>(cad, "tabControlPessoa").SelectedTab = Tela.Campo<TabPage>(cad, aba);
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void CadastroMarcaObrigatoriosELimpaOuAbreOCpf()
+        {
+            int ana = NovoMembro("ANA LIMA", "52998224725", false);
+            FormMembroCad cad = NovoCadastro();
+            Tela.Campo<TextBox>(cad, "textBoxEmail").Text = "";
+            Tela.Responder(() => Tela.Clicar(cad, "buttonSalvar"), Tela.Ok);
+            foreach (string rotulo in new[] { "labelCpf", "labelNome", "labelTel", "labelEmail", "labelComplemento" })
+                Assert.Equal(System.Drawing.Color.Red, Tela.Campo<Label>(cad, rotulo).ForeColor);
+            Assert.Equal(DialogResult.None, cad.DialogResult);
+
+            MaskedTextBox cpf = Tela.Campo<MaskedTextBox>(cad, "maskedTextBoxCpf");
+            cpf.Text = "52998224700";
+            Tela.Evento(cad, "MaskedTextBoxCpf_Leave");
+            Assert.Equal("", cpf.Text);
+
+            cpf.Text = "52998224725";
+            Tela.Responder(() => Tela.Evento(cad, "MaskedTextBoxCpf_Leave"), Tela.Sim);
+            Assert.Equal("ANA LIMA", Tela.Campo<TextBox>(cad, "textBoxNome").Text);
+            Assert.Equal($"{ana:00000}", Tela.Campo<TextBox>(cad, "textBoxId").Text);
+            Assert.True(cpf.ReadOnly);
+            cad.Dispose();
+        }
+
+        [Fact]
+        public void CepPreencheOEnderecoGuardado()
+        {
+            NovoMembro("ANA LIMA", "52998224725", endereco: new EnderecoInfo
+            {
+                enderecocep = "40.000-000", enderecologradouro = "RUA A", enderecobairro = "CENTRO", enderecocidade = "SALVADOR", enderecouf = "BA"
+            });
+            FormMembroCad cad = NovoCadastro();
+            MaskedTextBox cep = Tela.Campo<MaskedTextBox>(cad, "maskedTextBoxCep");
+            cep.Text = "40000000";
+            Tela.Clicar(cad, "buttonEnd");
+            Assert.Equal("RUA A", Tela.Campo<TextBox>(cad, "textBoxLogradouro").Text);
+            Assert.Equal("SALVADOR", Tela.Campo<TextBox>(cad, "textBoxCidade").Text);
+            Assert.Equal("BA", Tela.Campo<TextBox>(cad, "textBoxUF").Text);
+
+            cep.Text = "41000000";
+            Tela.Responder(() => Tela.Clicar(cad, "buttonEnd"), Tela.Ok);
+            Assert.Equal("CENTRO", Tela.Campo<TextBox>(cad, "textBoxBairro").Text);
+            cad.Dispose();
+        }
+
+        [Fact]
+        public void ConsagracaoProfissaoEGruposPorCodigoListaENovo()
+        {
+            new MembroNegocios(conexao).InsertConsagrado("PASTOR");
+            Escalar("UPDATE consagrado SET consagradodescricao2 = 'PASTORA' WHERE consagradoid = 2");
+            new MembroNegocios(conexao).InsertGrupos("JOVENS");
+            FormMembroCad cad = NovoCadastro();
+            TextBox consagrado = Tela.Campo<TextBox>(cad, "textBoxCodConsagrado");
+            Label consagradoDescricao = Tela.Campo<Label>(cad, "labelConsagradoDescricao");
+            Assert.Equal("001", consagrado.Text);
+            Assert.Equal("*TRABALHADOR", Tela.Campo<Label>(cad, "labelProfissaoDescricao").Text);
+            Aba(cad, "tabPageMinisterio");
+
+            Tela.Responder(() => Tela.Clicar(cad, "buttonConsagradoAdd"), Texto("diácono"));
+            Assert.Equal("003", consagrado.Text);
+            Assert.Equal("DIÁCONO", consagradoDescricao.Text);
+
+            consagrado.Text = "9";
+            Tela.Evento(cad, "textBoxCodConsagrado_Leave", controle: consagrado);
+            Assert.Equal("MEMBRO", consagradoDescricao.Text);
+            consagrado.Text = "2";
+            Tela.Evento(cad, "textBoxCodConsagrado_Leave", controle: consagrado);
+            Assert.Equal("002", consagrado.Text);
+            Assert.Equal("PASTOR", consagradoDescricao.Text);
+
+            Tela.Campo<ComboBox>(cad, "comboBoxSexo").SelectedIndex = 1;
+            var listados = new System.Collections.Generic.List<string>();
+            consagrado.Text = "";
+            Tela.Responder(() => Tela.Clicar(cad, "buttonConsagradoBuscar"), Escolher(1, listados));
+            Assert.Equal(new[] { "MEMBRO", "PASTORA" }, listados);
+            Assert.Equal("002", consagrado.Text);
+
+            Aba(cad, "tabPageProfissional");
+            Tela.Responder(() => Tela.Clicar(cad, "buttonProfissaoBuscar"), Escolher(0));
+            Assert.Equal("001", Tela.Campo<TextBox>(cad, "textBoxProfissaoCod").Text);
+            Aba(cad, "tabPageMinisterio");
+
+            DataGridView grupos = Tela.Campo<DataGridView>(cad, "dataGridViewGrupo");
+            Tela.Responder(() => Tela.Clicar(cad, "buttonGruposAdd"), Texto("LOUVOR"));
+            Tela.Clicar(cad, "buttonAddGrupo");
+            Assert.Equal(new[] { "MEMBROS", "LOUVOR" }, grupos.Rows.Cast<DataGridViewRow>().Select(r => Convert.ToString(r.Cells[1].Value)));
+            Tela.Evento(cad, "FormPessoaCad_KeyDown", new KeyEventArgs(Keys.F2));
+            Assert.Equal(1, grupos.Rows.Count);
+
+            Tela.Responder(() => Tela.Clicar(cad, "buttonGruposBuscar"), Escolher(1));
+            Tela.Clicar(cad, "buttonAddGrupo");
+            Tela.Campo<MaskedTextBox>(cad, "maskedTextBoxCpf").Text = "11144477735";
+            Tela.Campo<TextBox>(cad, "textBoxNome").Text = "ANA LIMA";
+            Tela.Campo<MaskedTextBox>(cad, "maskedTextBoxTel1").Text = "71999998888";
+            Tela.Campo<TextBox>(cad, "textBoxComplemento").Text = "CASA";
+            Aba(cad, "tabPageDados");
+            Tela.Responder(() => Tela.Clicar(cad, "buttonSalvar"), Tela.Sim, Tela.Ok);
+
+            MembroInfo salvo = new MembroNegocios(conexao).ConsultarMembroId(3);
+            Assert.Equal("PASTORA ANA LIMA", salvo.Titulo());
+            Assert.Equal(new[] { 1, 2 }, new MembroNegocios(conexao).ConsultarPessoaMembroGrupos(3).Select(g => g.cod));
+            cad.Dispose();
         }
     }
 }

@@ -52,12 +52,13 @@ namespace Tests
         }
 
         /// <summary>
-        /// Calls a handler of the form by name, as its designer wiring would.
+        /// Calls a handler of the form by name, as its designer wiring would, from the control
+        /// given (the form itself by default).
         /// </summary>
-        public static void Evento(object form, string metodo, EventArgs e = null)
+        public static void Evento(object form, string metodo, EventArgs e = null, object controle = null)
         {
             form.GetType().GetMethod(metodo, BindingFlags.Instance | BindingFlags.NonPublic)
-                .Invoke(form, new object[] { form, e ?? EventArgs.Empty });
+                .Invoke(form, new object[] { controle ?? form, e ?? EventArgs.Empty });
             Application.DoEvents();
         }
 
@@ -99,7 +100,18 @@ namespace Tests
                 // Answered from the dialog's own loop, so an answer that opens another dialog
                 // leaves this tick free to answer that one.
                 Action<Form> resposta = fila.Dequeue();
-                dialogo.BeginInvoke(new Action(() => resposta(dialogo)));
+                dialogo.BeginInvoke(new Action(() =>
+                {
+                    try
+                    {
+                        resposta(dialogo);
+                    }
+                    catch (Exception ex)
+                    {
+                        erro = ex.ToString();
+                        dialogo.DialogResult = DialogResult.Cancel;
+                    }
+                }));
             };
             timer.Start();
             try

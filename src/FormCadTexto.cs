@@ -4,11 +4,12 @@ using System.Windows.Forms;
 namespace WinForms
 {
     /// <summary>
-    /// Asks for one line of text; SelecioneDescricao holds it after a confirm, which returns Yes.
+    /// Asks for one line of text; SelecioneDescricao holds it in capitals after a confirm, which
+    /// returns Yes.
     /// </summary>
     public class FormCadTexto : Form
     {
-        private readonly TextBox textBoxDescricao = new TextBox { Location = new Point(12, 12), Width = 260, CharacterCasing = CharacterCasing.Upper };
+        private readonly TextBox textBoxDescricao = new TextBox { Location = new Point(12, 12), Width = 260 };
         private readonly Button buttonConfirmar = new Button { Text = "&Confirmar", Location = new Point(278, 10), Width = 85 };
 
         public string SelecioneDescricao { get; set; }
@@ -25,7 +26,7 @@ namespace WinForms
             {
                 if (string.IsNullOrEmpty(textBoxDescricao.Text.Trim()))
                     return;
-                SelecioneDescricao = textBoxDescricao.Text.Trim();
+                SelecioneDescricao = textBoxDescricao.Text.Trim().ToUpper();
                 DialogResult = DialogResult.Yes;
             };
         }

@@ -3,7 +3,8 @@ using System.Linq;
 namespace Negocios
 {
     /// <summary>
-    /// Checks the two check digits of an 11-digit CPF or a 14-digit CNPJ, digits only.
+    /// Checks the two check digits of an 11-digit CPF or a 14-digit CNPJ, given as digits only or
+    /// with the masks' dots, dashes and slash.
     /// </summary>
     public class ValidarCpfCnpj
     {
@@ -11,7 +12,7 @@ namespace Negocios
 
         public ValidarCpfCnpj(string texto)
         {
-            this.texto = texto;
+            this.texto = texto?.Replace(".", "").Replace("-", "").Replace("/", "");
         }
 
         public bool CpfCpnjValido()

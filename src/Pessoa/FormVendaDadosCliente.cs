@@ -60,8 +60,8 @@ namespace WinForms.Pessoa
         }
 
         /// <summary>
-        /// An invalid CPF is cleared and focus returns to the box. Clearing brings Text below 11,
-        /// so validation does not run again.
+        /// An invalid CPF is cleared and focus returns to the box. Clearing empties the mask, so
+        /// validation does not run again.
         /// </summary>
         private void CpfValido()
         {
@@ -79,8 +79,9 @@ namespace WinForms.Pessoa
 
         private void maskedTextBoxCpf_TextChanged(object sender, EventArgs e)
         {
-            // Validation runs only when Text is exactly 11 characters long.
-            if (maskedTextBoxCpf.Text.Length == 11)
+            // Validation runs once all 11 digits are in; while this event runs, Mono's Text still
+            // holds the mask's literals, so the length of Text cannot tell.
+            if (maskedTextBoxCpf.MaskCompleted)
                 CpfValido();
         }
 

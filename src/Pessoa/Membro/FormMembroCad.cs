@@ -994,6 +994,7 @@ namespace WinForms.Pessoa.Membro
                 {
                     textBoxGruposCod.Text = string.Format("{0:000}", NoEx);
                     labelGruposDescricao.Text = n;
+                    buttonAddGrupo.Enabled = true;
                     buttonAddGrupo.Select();
                 }
             }
