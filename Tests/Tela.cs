@@ -18,7 +18,8 @@ namespace Tests
         public static readonly Action<Form> Cancelar = f => f.DialogResult = DialogResult.Cancel;
 
         /// <summary>
-        /// Captions and types of the dialogs answered during the last Responder.
+        /// Type, caption and (for Mono's message box) text of the dialogs answered during the last
+        /// Responder.
         /// </summary>
         public static readonly List<string> Vistos = new List<string>();
 
@@ -90,7 +91,8 @@ namespace Tests
                     return;
                 respondidos.Add(dialogo);
                 ultima = DateTime.Now;
-                Vistos.Add(dialogo.GetType().Name + ": " + dialogo.Text);
+                FieldInfo mensagem = dialogo.GetType().GetField("msgbox_text", BindingFlags.Instance | BindingFlags.NonPublic);
+                Vistos.Add(dialogo.GetType().Name + ": " + dialogo.Text + (mensagem == null ? "" : " " + mensagem.GetValue(dialogo)));
                 if (fila.Count == 0)
                 {
                     erro = "Diálogo sem resposta: " + dialogo.Text;

@@ -63,10 +63,13 @@ namespace Negocios
                 "AND extract(year FROM m.membrodatacasamento) > 1900 ORDER BY extract(day FROM m.membrodatacasamento)", new { unid, mes });
         }
 
+        /// <summary>
+        /// The persons responsible for a donation batch; empty for an unknown batch.
+        /// </summary>
         public MembroColecao ConsultarDoacoesResponsavelDoeId(int id)
         {
             return ConsultarMembros("JOIN doacoesresponsavel d ON d.responsavelidpessoa = p.pessoaid " +
-                "WHERE d.responsaveliddoacoes = @id ORDER BY p.pessoanome", new { id });
+                "WHERE d.responsaveliddoacoes = @id ORDER BY p.pessoanome", new { id }) ?? new MembroColecao();
         }
 
         private MembroColecao ConsultarMembros(string filtro, object parametros)

@@ -169,9 +169,10 @@ namespace WinForms.Entrada.Doacoes
                 // the only record of pending amounts.
                 String vlr = dr.Cells["colValor"].Value.ToString();
                 valor += Convert.ToDecimal(vlr.Replace("R$ ", ""));
-                // Rows count as tithes only when the type cell equals "DÍZIMOS" exactly; every
-                // other row counts as an offering.
-                if (dr.Cells["colDoacao"].Value.ToString() == "DÍZIMOS")
+                // The type cell holds the plan account's code and description ("<code> DÍZIMOS" on a
+                // new row, "<code> Dízimos" on a saved one); rows whose description is DÍZIMOS count
+                // as tithes, every other row as an offering.
+                if (dr.Cells["colDoacao"].Value.ToString().ToUpper().EndsWith(" DÍZIMOS"))
                 {
                     valorDizimos += Convert.ToDecimal(vlr.Replace("R$ ", ""));
                 }
