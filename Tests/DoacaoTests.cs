@@ -85,7 +85,7 @@ namespace Tests
         {
             int ana = Dizimista("ANA LIMA", "11144477735");
             FormDoacoes form = Lancamento();
-            Doador(form, ana);
+            Tela.Responder(() => Tela.Clicar(form, "buttonDizimista"), b => Tela.ClicarMembro(b, ana));
             Lancar(form, "15000");
             Tela.Clicar(form, "buttonPadrao");
             Tela.Campo<ComboBox>(form, "comboBoxDoacoes").SelectedIndex = 1;
