@@ -53,14 +53,21 @@ namespace Negocios
         /// </summary>
         public MembroColecao ConsultarMembrosAniversariantesMes(int unid, int mes)
         {
-            return ConsultarMembros("WHERE p.pessoaidunid = @unid AND extract(month FROM f.fisicanascimento) = @mes " +
-                "AND extract(year FROM f.fisicanascimento) > 1900 ORDER BY extract(day FROM f.fisicanascimento)", new { unid, mes });
+            return ConsultarAniversariantes("f.fisicanascimento", unid, mes);
         }
 
+        /// <summary>
+        /// Members married in that month, as above.
+        /// </summary>
         public MembroColecao ConsultarMembrosAniversariantesCasamento(int unid, int mes)
         {
-            return ConsultarMembros("WHERE p.pessoaidunid = @unid AND extract(month FROM m.membrodatacasamento) = @mes " +
-                "AND extract(year FROM m.membrodatacasamento) > 1900 ORDER BY extract(day FROM m.membrodatacasamento)", new { unid, mes });
+            return ConsultarAniversariantes("m.membrodatacasamento", unid, mes);
+        }
+
+        private MembroColecao ConsultarAniversariantes(string data, int unid, int mes)
+        {
+            return ConsultarMembros("WHERE p.pessoaidunid = @unid AND extract(month FROM " + data + ") = @mes AND extract(year FROM " +
+                data + ") > 1900 ORDER BY extract(day FROM " + data + "), p.pessoanome", new { unid, mes });
         }
 
         /// <summary>
