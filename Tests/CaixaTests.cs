@@ -113,7 +113,7 @@ namespace Tests
 
             CaixaMesFechamentoInfo passado = Negocio.ConsultarCaixaMesId(new CaixaMesClasse().CreateIdCaixa(1, Hoje.AddMonths(-1)));
             Assert.Equal(ficam, Negocio.ConsultarEntradaSaidaPeriodo(passado).Any(w => w.entraid == aberto));
-            Assert.Empty(Negocio.ConsultarEntradaSaidaPeriodo(Negocio.ConsultarCaixaMesAtual(1)).Where(w => !w.entraconfirmada));
+            Assert.DoesNotContain(Negocio.ConsultarEntradaSaidaPeriodo(Negocio.ConsultarCaixaMesAtual(1)), w => !w.entraconfirmada);
             form.Dispose();
         }
 
