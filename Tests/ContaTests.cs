@@ -67,7 +67,8 @@ namespace Tests
 
             Tela.Campo<TextBox>(form, "textBoxPesquisar").Text = "BB";
             Assert.Equal(new[] { "BB IGREJA" }, Coluna(form, "colContaDesc"));
-            form.Dispose();
+            Tela.Clicar(form, "buttonFechar");
+            Assert.True(form.IsDisposed);
         }
 
         [Fact]

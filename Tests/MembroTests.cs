@@ -39,6 +39,7 @@ namespace Tests
                 Tela.Evento(f, "MaskedTextBoxCpf_Leave");
                 Tela.Campo<TextBox>(f, "textBoxNome").Text = "Maria da Silva Souza";
                 Tela.Campo<ComboBox>(f, "comboBoxSexo").SelectedIndex = 1;
+                Tela.Campo<ComboBox>(f, "comboBoxCivil").Text = "CASADA";
                 Tela.Campo<MaskedTextBox>(f, "maskedTextBoxTel1").Text = "71999998888";
                 Tela.Campo<TextBox>(f, "textBoxEmail").Text = "Maria@Exemplo.com";
                 Tela.Campo<TextBox>(f, "textBoxComplemento").Text = "CASA";
@@ -62,6 +63,7 @@ namespace Tests
             Assert.Equal(anos + " Anos", Tela.Campo<Label>(cad, "labelAno").Text);
             Assert.Equal("JOSE DA SILVA", Tela.Campo<TextBox>(cad, "textBoxPai").Text);
             Assert.Equal("F", Tela.Campo<ComboBox>(cad, "comboBoxSexo").Text);
+            Assert.Equal("CASADA", Tela.Campo<ComboBox>(cad, "comboBoxCivil").Text);
             Assert.Equal("MEMBROS", Convert.ToString(Tela.Campo<DataGridView>(cad, "dataGridViewGrupo").Rows[0].Cells[1].Value));
             Assert.False(Tela.Campo<Button>(cad, "buttonSalvar").Enabled);
 
@@ -69,6 +71,7 @@ namespace Tests
             Tela.Responder(() => Tela.Clicar(cad, "buttonSalvar"), Tela.Sim, Tela.Ok);
             Assert.Equal(DialogResult.Yes, cad.DialogResult);
             Assert.Equal("Maria Souza", new MembroNegocios(conexao).ConsultarMembroId(salvo.pessoaid).pessoanome);
+            Assert.Equal("CASADA", new MembroNegocios(conexao).ConsultarMembroId(salvo.pessoaid).membrocivil);
             cad.Dispose();
             busca.Dispose();
         }
@@ -274,8 +277,12 @@ namespace Tests
             Assert.Equal("002", consagrado.Text);
 
             Aba(cad, "tabPageProfissional");
-            Tela.Responder(() => Tela.Clicar(cad, "buttonProfissaoBuscar"), Escolher(0));
-            Assert.Equal("001", Tela.Campo<TextBox>(cad, "textBoxProfissaoCod").Text);
+            Tela.Responder(() => Tela.Clicar(cad, "buttonProfissaoAdd"), Texto("professor"));
+            Assert.Equal("002", Tela.Campo<TextBox>(cad, "textBoxProfissaoCod").Text);
+            Assert.Equal("PROFESSOR", Tela.Campo<Label>(cad, "labelProfissaoDescricao").Text);
+            listados.Clear();
+            Tela.Responder(() => Tela.Clicar(cad, "buttonProfissaoBuscar"), Escolher(1, listados));
+            Assert.Equal(new[] { "*TRABALHADOR", "PROFESSOR" }, listados);
             Aba(cad, "tabPageMinisterio");
 
             DataGridView grupos = Tela.Campo<DataGridView>(cad, "dataGridViewGrupo");
@@ -296,6 +303,7 @@ namespace Tests
 
             MembroInfo salvo = new MembroNegocios(conexao).ConsultarMembroId(3);
             Assert.Equal("PASTORA ANA LIMA", salvo.Titulo());
+            Assert.Equal("PROFESSOR", salvo.membroidprofissao.descricao);
             Assert.Equal(new[] { 1, 2 }, new MembroNegocios(conexao).ConsultarPessoaMembroGrupos(3).Select(g => g.cod));
             cad.Dispose();
         }

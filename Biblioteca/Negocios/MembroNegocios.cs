@@ -304,6 +304,12 @@ namespace Negocios
                 new { descricao }));
         }
 
+        public int InsertProfissao(string descricao)
+        {
+            return Convert.ToInt32(acesso.ExecutarEscalar("INSERT INTO profissao (profissaodescricao) VALUES (@descricao) RETURNING profissaoid",
+                new { descricao }));
+        }
+
         public int InsertDoacoesResponsavel(int doecoesid, int pessoaid)
         {
             return acesso.ExecutarManipulacao("INSERT INTO doacoesresponsavel (responsaveliddoacoes, responsavelidpessoa) " +

@@ -174,5 +174,10 @@ namespace WinForms.Entrada.Conta
             }
             formContaTransferencia.Dispose();
         }
+
+        private void buttonFechar_Click(object sender, EventArgs e)
+        {
+            Close();
+        }
     }
 }

@@ -1341,6 +1341,7 @@ namespace WinForms.Pessoa.Membro
             this.buttonProfissaoAdd.Size = new System.Drawing.Size(20, 20);
             this.buttonProfissaoAdd.TabIndex = 2;
             this.buttonProfissaoAdd.UseVisualStyleBackColor = true;
+            this.buttonProfissaoAdd.Click += new System.EventHandler(this.buttonProfissaoAdd_Click);
             // 
             // buttonProfissaoBuscar
             // 

@@ -521,8 +521,8 @@ namespace WinForms.Pessoa.Membro
             textBoxBairro.Text = infoMembro.pessoaend.enderecobairro;
             textBoxCidade.Text = infoMembro.pessoaend.enderecocidade;
             textBoxUF.Text = infoMembro.pessoaend.enderecouf;
-            comboBoxCivil.Text = infoMembro.membrocivil;
             comboBoxSexo.Text = infoMembro.membrosexo ? "M" : "F";
+            comboBoxCivil.Text = infoMembro.membrocivil;
 
             textBoxRG.Text = infoMembro.fisicarg;
             comboBoxSangue.Text = infoMembro.membrosangue;
@@ -996,6 +996,29 @@ namespace WinForms.Pessoa.Membro
                     labelGruposDescricao.Text = n;
                     buttonAddGrupo.Enabled = true;
                     buttonAddGrupo.Select();
+                }
+            }
+
+            form.Dispose();
+        }
+
+        /// <summary>
+        /// Creates a new profession and chooses it. The list is read again, so the profession
+        /// search and the code box's lookup know it.
+        /// </summary>
+        private void buttonProfissaoAdd_Click(object sender, EventArgs e)
+        {
+            var form = new FormCadTexto();
+            if (form.ShowDialog(this) == DialogResult.Yes)
+            {
+                var n = form.SelecioneDescricao;
+                negocioMembro = new MembroNegocios(x);
+                var NoEx = negocioMembro.InsertProfissao(n);
+                if (NoEx > 0)
+                {
+                    colecaoProfissao = negocioMembro.ConsultarProfissao();
+                    textBoxProfissaoCod.Text = string.Format("{0:000}", NoEx);
+                    labelProfissaoDescricao.Text = n;
                 }
             }
 
