@@ -106,9 +106,13 @@ namespace Tests
         [Fact]
         public void OfertaSemDetalheValorZeroEMesSemCaixaSaoRecusados()
         {
+            int bruno = Dizimista("BRUNO SOUZA", "11144477735");
+            Escalar("UPDATE membro SET membroultimodizimo = 100 WHERE membroidpessoa = @bruno", new { bruno });
             FormDoacoes form = Lancamento();
-            Tela.Clicar(form, "buttonPadrao");
+            Doador(form, bruno);
+            Assert.Equal("100,00", Tela.Campo<TextBox>(form, "textBoxValor").Text);
             Lancar(form, "0", Tela.Ok);
+            Assert.Equal(100m, new MembroNegocios(conexao).ConsultarMembroId(bruno).membroultimodizimo);
 
             Tela.Campo<ComboBox>(form, "comboBoxDoacoes").SelectedIndex = 1;
             Tela.Campo<TextBox>(form, "textBoxObs").Text = "";
@@ -119,6 +123,7 @@ namespace Tests
             Lancar(form, "1000", Tela.Ok);
             Assert.Equal(0, Grade(form).Rows.Count);
             Assert.Contains("pois não existe um caixa aberto", string.Join("", Tela.Vistos));
+            Assert.Equal(100m, new MembroNegocios(conexao).ConsultarMembroId(bruno).membroultimodizimo);
             form.Dispose();
         }
 

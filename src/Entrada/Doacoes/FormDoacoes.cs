@@ -203,18 +203,6 @@ namespace WinForms.Entrada.Doacoes
                     return;
                 }
             }
-            else
-            {
-                // For tithes, the member's stored last tithe is updated in the database right when
-                // the row is added, not when the batch is confirmed.
-                if (infoMembro != null && Convert.ToDecimal(textBoxValor.Text) != infoMembro.membroultimodizimo)
-                {
-                    infoMembro.membroultimodizimo = Convert.ToDecimal(textBoxValor.Text);
-                    this.negocioEnt = new EntradaSaidaNegocios(x);
-                    negocioEnt.UpdateUltimoDizimo(infoMembro);
-                    this.negocioEnt = null;
-                }
-            }
             if (Convert.ToDecimal(textBoxValor.Text) <= 0)
             {
                 FormMessage.ShowMessegeWarning("Nenhum valor foi informado!");
@@ -239,6 +227,15 @@ namespace WinForms.Entrada.Doacoes
                 row = new String[] { this.dateTimePicker1.Value.Date.ToShortDateString(), d, infoMembro == null ? textBoxCod.Text : string.Format("{0:000000}", infoMembro.pessoaid), infoMembro == null ? "NAO NOMINAL" : infoMembro.Titulo(), string.Format("{0:C2}", Convert.ToDecimal(textBoxValor.Text)), plano.planocontacod + " " + plano.planocontadescricao.ToUpper(), textBoxObs.Text, (comboBoxMes.SelectedIndex + 1).ToString(), plano.planocontaid.ToString(), conta.contaid.ToString()};
                 dataGridViewDoe.Rows.Add(row);
                 dataGridViewDoe.ClearSelection();
+                // For tithes, the member's stored last tithe is updated in the database right when
+                // the row is added, not when the batch is confirmed.
+                if (comboBoxDoacoes.Text == "Dízimos" && infoMembro != null && Convert.ToDecimal(textBoxValor.Text) != infoMembro.membroultimodizimo)
+                {
+                    infoMembro.membroultimodizimo = Convert.ToDecimal(textBoxValor.Text);
+                    this.negocioEnt = new EntradaSaidaNegocios(x);
+                    negocioEnt.UpdateUltimoDizimo(infoMembro);
+                    this.negocioEnt = null;
+                }
                 // Clearing the code already triggers LimparCampos through TextChanged.
                 this.textBoxCod.Clear();
                 LimparCampos();
