@@ -79,6 +79,7 @@ namespace Tests
             FormContaListar form = Tela.Mostrar(new FormContaListar());
 
             Tela.Responder(() => ClicarCelula(form, 8, "CAIXA"));
+            Tela.Responder(() => Tela.Evento(form, "dataGridViewConta_CellContentClick", new DataGridViewCellEventArgs(8, -1)));
             Tela.Responder(() => ClicarCelula(form, 8, "POUPANCA"), f =>
             {
                 Assert.Equal("ANA LIMA", Tela.Campo<TextBox>(f, "textBoxNome").Text);

@@ -127,14 +127,20 @@ namespace Tests
             Tela.Clicar(busca, "buttonLimpar");
             Assert.Equal(4, Nomes(busca).Length);
 
-            // One identifier at a time, the filters cleared by typing it.
+            // One identifier at a time: typing it clears the filters and the other box and keeps
+            // what is typed; picking a filter clears the identifier and keeps the filter.
+            ComboBox sexo = Tela.Campo<ComboBox>(busca, "comboBoxSexo");
+            sexo.Text = "M";
             Tela.Campo<MaskedTextBox>(busca, "maskedTextBoxCpf").Text = "39053344705";
             Tela.Clicar(busca, "buttonBuscarAvancada");
             Assert.Equal(new[] { "MEMBRO CARLOS REIS" }, Nomes(busca));
-            Tela.Clicar(busca, "buttonLimpar");
             Tela.Campo<TextBox>(busca, "textBoxMail").Text = "ana.lima@exemplo";
             Tela.Clicar(busca, "buttonBuscarAvancada");
             Assert.Equal(new[] { "MEMBRO ANA LIMA" }, Nomes(busca));
+            sexo.Text = "F";
+            Assert.Equal("", Tela.Campo<TextBox>(busca, "textBoxMail").Text);
+            Tela.Clicar(busca, "buttonBuscarAvancada");
+            Assert.Equal(new[] { "MEMBRO ANA LIMA", "MEMBRO BIA ROCHA" }, Nomes(busca));
             Tela.Clicar(busca, "buttonLimpar");
             Tela.Campo<TextBox>(busca, "textBoxCod").Text = ana.ToString();
             Tela.Clicar(busca, "buttonBuscarAvancada");
@@ -306,6 +312,14 @@ namespace Tests
             Assert.Equal("PROFESSOR", salvo.membroidprofissao.descricao);
             Assert.Equal(new[] { 1, 2 }, new MembroNegocios(conexao).ConsultarPessoaMembroGrupos(3).Select(g => g.cod));
             cad.Dispose();
+
+            // Without the *TRABALHADOR entry a new register opens with no profession and the
+            // other defaults.
+            Escalar("UPDATE profissao SET profissaodescricao = 'AUTÔNOMO' WHERE profissaoid = 1");
+            FormMembroCad semPadrao = NovoCadastro();
+            Assert.Equal("", Tela.Campo<TextBox>(semPadrao, "textBoxProfissaoCod").Text);
+            Assert.Equal("MEMBROS", Convert.ToString(Tela.Campo<DataGridView>(semPadrao, "dataGridViewGrupo").Rows[0].Cells[1].Value));
+            semPadrao.Dispose();
         }
     }
 }

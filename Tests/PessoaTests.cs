@@ -55,15 +55,26 @@ namespace Tests
         }
 
         [Fact]
-        public void MembroEscolhidoSemCpfSemEmailOuComUsuarioERecusado()
+        public void MembroEscolhidoOuDigitadoSemCpfSemEmailOuComUsuarioERecusado()
         {
+            int ana = NovoMembro("ANA LIMA", "11144477735", false, "ana@exemplo.com");
             int semCpf = NovoMembro("BIA ROCHA", "", false, "bia@exemplo.com");
             int semEmail = NovoMembro("CAIO REIS", "52998224725");
             FormUsarioCad form = Tela.Mostrar(new FormUsarioCad());
+            TextBox codigo = Tela.Campo<TextBox>(form, "textBoxMembroCod");
 
+            // Each refusal comes after a member who may have a login, so Criar must not stay on.
             foreach (int id in new[] { semCpf, semEmail, 2 })
             {
+                codigo.Text = ana.ToString();
+                Tela.Evento(form, "textBoxMembroCod_Leave");
                 Tela.Responder(() => Tela.Clicar(form, "buttonMembroBuscar"), b => Tela.ClicarMembro(b, id), Tela.Ok);
+                Assert.False(Tela.Campo<Button>(form, "buttonCriar").Enabled);
+
+                codigo.Text = ana.ToString();
+                Tela.Evento(form, "textBoxMembroCod_Leave");
+                codigo.Text = id.ToString();
+                Tela.Responder(() => Tela.Evento(form, "textBoxMembroCod_Leave"), Tela.Ok);
                 Assert.False(Tela.Campo<Button>(form, "buttonCriar").Enabled);
             }
             Assert.Equal(1, Grade(form).Rows.Count);

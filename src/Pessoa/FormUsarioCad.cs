@@ -99,6 +99,8 @@ namespace WinForms.Pessoa
 
                 //CONSULTA SE PESSOA É MEMBRO E SE TEM USUARIO EXISTENTE
                 infoMembro =(MembroInfo)negUser.ConsultarMembroId(infoPessoa.pessoaid);                
+                // A member shown before is cleared, so a refused one cannot be created with Criar.
+                LimparCampos();
 
                 if (string.IsNullOrEmpty(infoMembro.fisicacpf))
                     MessageBox.Show("Este registro não possui um CPF cadastrado, é necessário ter um CPF vinculado ao registro para criar um usuário!");
@@ -202,7 +204,15 @@ namespace WinForms.Pessoa
                 //VERIFICA SE MEMBRO EXISTE
                 if (infoMembro != null)
                 {
-                    PreencherUser();
+                    // A typed code gets the same clearing and CPF and e-mail checks as a member
+                    // picked in the search.
+                    LimparCampos();
+                    if (string.IsNullOrEmpty(infoMembro.fisicacpf))
+                        MessageBox.Show("Este registro não possui um CPF cadastrado, é necessário ter um CPF vinculado ao registro para criar um usuário!");
+                    else if (infoMembro.pessoaemail == "sem@email.com")
+                        MessageBox.Show("Este registro não possui um EMAIL cadastrado, é necessário ter um EMAIL vinculado ao registro para criar um usuário!");
+                    else
+                        PreencherUser();
                 }
                 else
                 {

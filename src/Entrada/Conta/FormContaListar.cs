@@ -129,6 +129,9 @@ namespace WinForms.Entrada.Conta
 
         private void dataGridViewConta_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            // A click on a column header comes with row -1 and opens nothing.
+            if (e.RowIndex < 0)
+                return;
             switch (e.ColumnIndex)
             {
                 // Column indexes follow the designer order: 1 is colContaDesc and 8 is colTitular,

@@ -103,6 +103,7 @@ namespace WinForms.Entrada.Doacoes
                 this.infoMembro = this.negocioMembro.ConsultarMembroId(i.pessoaid);
                 PreencherDoador(infoMembro);
             }
+            f.Dispose();
         }
 
         private void PreencherDoador(PessoaInfo p)
@@ -443,11 +444,11 @@ namespace WinForms.Entrada.Doacoes
                         {
                             entraid = entid,
                         };
-                        msg = negocioEnt.InsertDoacoesDetalhes(detalhe);
+                        msg += negocioEnt.InsertDoacoesDetalhes(detalhe);
                     }
-                    // Only the result of the last InsertDoacoesDetalhes call reaches this check,
-                    // so the screen resets according to the final row alone.
-                    if (msg > 0)
+                    // msg counts the stored detail rows; the screen resets only when every row
+                    // was stored.
+                    if (msg > 0 && msg == dataGridViewDoe.Rows.Count)
                     {
                         textBoxCod.Clear();
                         LimparCampos();
@@ -497,8 +498,9 @@ namespace WinForms.Entrada.Doacoes
 
         private void dataGridViewDoe_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            // Column 3 is the donor link column; anonymous rows do not open a member record.
-            if (e.ColumnIndex == 3)
+            // Column 3 is the donor link column; anonymous rows and its header (row -1) do not
+            // open a member record.
+            if (e.ColumnIndex == 3 && e.RowIndex >= 0)
             {
                 if (Convert.ToString(dataGridViewDoe.SelectedRows[0].Cells[e.ColumnIndex].Value).ToUpper() != "NAO NOMINAL")
                 {

@@ -799,6 +799,7 @@ namespace WinForms.Pessoa.Membro
 
                 buttonSalvar.Enabled = true;
             }
+            buscar.Dispose();
         }
 
         private void textBoxSalario_TextChanged(object sender, EventArgs e)
@@ -904,8 +905,9 @@ namespace WinForms.Pessoa.Membro
         }
 
         /// <summary>
-        /// Resolves the box text, or texto when given, to code and description. When nothing
-        /// matches, the position and profession boxes fall back to "MEMBRO" and "*TRABALHADOR".
+        /// Resolves the box text, or texto when given, to code and description. When the box text
+        /// matches nothing, the position and profession boxes fall back to "MEMBRO" and
+        /// "*TRABALHADOR"; a fallback that matches nothing leaves the box as it is.
         /// </summary>
         private void PesquisarTxtBox(CodDescricaoColecao colecao, object box, Label label, string texto = null)
         {
@@ -927,7 +929,7 @@ namespace WinForms.Pessoa.Membro
                     buttonAddGrupo.Select();
                 }
             }
-            else
+            else if (string.IsNullOrEmpty(texto))
             {
                 if (t.Name == "textBoxCodConsagrado")
                     PesquisarTxtBox(colecaoConsagrado, t, labelConsagradoDescricao, "MEMBRO");

@@ -666,18 +666,29 @@ namespace WinForms.Pessoa.Membro
                 }
             }
         }
+        /// <summary>
+        /// Set while one of the two handlers below clears the other side, so the changes it makes
+        /// do not come back to clear the box being typed in or the combo just picked.
+        /// </summary>
+        private bool limpando = false;
+
         private void comboBox_SelecaoMudar(object sender, EventArgs e)
         {
+            if (limpando)
+                return;
+            limpando = true;
             LimparText();
+            limpando = false;
         }
 
         /// <summary>
-        /// Controls are compared by Name, so the box being typed in keeps its text. Setting an
-        /// already empty box to "" raises no TextChanged, which keeps this from cascading through
-        /// every box.
+        /// Controls are compared by Name, so the box being typed in keeps its text.
         /// </summary>
         private void Text_TextMudar(object sender, EventArgs e)
         {
+            if (limpando)
+                return;
+            limpando = true;
             Control actual = (Control)sender;
             foreach (Control comp in groupBoxAvancada.Controls)
             {
@@ -700,6 +711,7 @@ namespace WinForms.Pessoa.Membro
                 }
             }
             LimparCombo();
+            limpando = false;
         }
 
         private void textBoxCod_TextChanged(object sender, EventArgs e)
@@ -741,8 +753,9 @@ namespace WinForms.Pessoa.Membro
         private void dataGridViewPesquisarCliente_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             // Column 3 is ColNome, the link column, by its position in the Columns.AddRange order
-            // in the designer. RowPrePaint depends on the same index.
-            if (e.ColumnIndex == 3)
+            // in the designer. RowPrePaint depends on the same index. Its header (row -1) opens
+            // nothing.
+            if (e.ColumnIndex == 3 && e.RowIndex >= 0)
             {
                 int id = Convert.ToInt32(dataGridViewPesquisarCliente.SelectedRows[0].Cells["colCod"].Value);
                 // Placeholder and separator rows carry id 0, so clicking them opens nothing.
