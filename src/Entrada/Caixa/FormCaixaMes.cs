@@ -12,7 +12,7 @@ namespace WinForms.Entrada.Caixa
 {
     public partial class FormCaixaMes : Form
     {
-        string x = Form1.Empresa.empconexao;
+        string conexao = Form1.Empresa.empconexao;
 
         EntradaSaidaNegocios negEnt;
         PessoaNegocio negP;
@@ -146,7 +146,7 @@ namespace WinForms.Entrada.Caixa
                     infoF.caixamesfechamentocreditoaberto = dEntAberto;
                     infoF.caixamesfechamentodebitoaberto = dSaiAberto;
                     infoF.caixamesfechamentoiduser = Form1.User;
-                    negEnt = new EntradaSaidaNegocios(x);
+                    negEnt = new EntradaSaidaNegocios(conexao);
                     // The carried balance is posted only after the closing record is saved with a
                     // result greater than zero.
                     if (negEnt.InsertCaixaMesFechamento(infoF) > 0)
@@ -174,7 +174,7 @@ namespace WinForms.Entrada.Caixa
                         info.entraidplanoconta = new PlanoContaInfo();
                         // Fixed plan account id for the carried cash balance.
                         info.entraidplanoconta.planocontaid = 107;//saldo do caixa
-                        negP = new PessoaNegocio(x);
+                        negP = new PessoaNegocio(conexao);
                         info.entraidfornecedor = negP.ConsultarPessoaPadrao();
                         
                         int m = negEnt.InsertEntradaSaidaLancamento(info, false);
@@ -237,7 +237,7 @@ namespace WinForms.Entrada.Caixa
             {
                 // The closing user comes from the reloaded record, so the message names whoever
                 // closed the month.
-                MembroInfo consagrado = new MembroNegocios(x).ConsultarMembroId(infoF.caixamesfechamentoiduser.useidpessoa);
+                MembroInfo consagrado = new MembroNegocios(conexao).ConsultarMembroId(infoF.caixamesfechamentoiduser.useidpessoa);
                 string nome = consagrado.membroidconsagrado.descricao2 + " " + FormTextoFormat.NomeSimples(consagrado.pessoanome);
 
                 FormMessage.ShowMessegeWarning("O caixa já foi fechado por: " + nome);

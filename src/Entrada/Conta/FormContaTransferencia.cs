@@ -12,7 +12,7 @@ namespace WinForms.Entrada.Conta
     {
         #region Variaveis
 
-        string x = Form1.Empresa.empconexao;
+        string conexao = Form1.Empresa.empconexao;
 
         private EntradaSaidaNegocios negocioEnt;
         private BancoContaTransferenciaInfo infoTrans;
@@ -36,7 +36,7 @@ namespace WinForms.Entrada.Conta
 
         private void FormContaTransferencia_Load(object sender, EventArgs e)
         {
-            negocioEnt = new EntradaSaidaNegocios(x);
+            negocioEnt = new EntradaSaidaNegocios(conexao);
 
             colecaoConta = negocioEnt.ConsultarBancoConta();
 

@@ -13,7 +13,7 @@ namespace WinForms.Entrada.Doacoes
 {
     public partial class FormDoacoes : Form
     {
-        private readonly string x = Form1.Empresa.empconexao;
+        private readonly string conexao = Form1.Empresa.empconexao;
         private MembroInfo infoMembro;
         private MembroNegocios negocioMembro;
         private MembroColecao colecaoResp = null;
@@ -71,7 +71,7 @@ namespace WinForms.Entrada.Doacoes
             this.textBoxValor.Text = "0";
             this.textBoxObs.MaxLength = 230;
             this.textBoxCod.Select();
-            negocioEnt = new EntradaSaidaNegocios(x);
+            negocioEnt = new EntradaSaidaNegocios(conexao);
             colecaoPlano = negocioEnt.ConsultarPlanoContaDoacoes();
             colecaoConta = negocioEnt.ConsultarBancoConta();
             negocioEnt = null;
@@ -99,7 +99,7 @@ namespace WinForms.Entrada.Doacoes
             if (f.ShowDialog(this) == DialogResult.Yes)
             {
                 PessoaInfo i = f.SelecionadoCliente;
-                this.negocioMembro = new MembroNegocios(x);
+                this.negocioMembro = new MembroNegocios(conexao);
                 this.infoMembro = this.negocioMembro.ConsultarMembroId(i.pessoaid);
                 PreencherDoador(infoMembro);
             }
@@ -233,7 +233,7 @@ namespace WinForms.Entrada.Doacoes
                 if (comboBoxDoacoes.Text == "Dízimos" && infoMembro != null && Convert.ToDecimal(textBoxValor.Text) != infoMembro.membroultimodizimo)
                 {
                     infoMembro.membroultimodizimo = Convert.ToDecimal(textBoxValor.Text);
-                    this.negocioEnt = new EntradaSaidaNegocios(x);
+                    this.negocioEnt = new EntradaSaidaNegocios(conexao);
                     negocioEnt.UpdateUltimoDizimo(infoMembro);
                     this.negocioEnt = null;
                 }
@@ -250,8 +250,8 @@ namespace WinForms.Entrada.Doacoes
 
         private void PreencherGridColecao()
         {
-            this.negocioMembro = new MembroNegocios(x);
-            negocioEnt = new EntradaSaidaNegocios(x);
+            this.negocioMembro = new MembroNegocios(conexao);
+            negocioEnt = new EntradaSaidaNegocios(conexao);
             colecaoResp = negocioMembro.ConsultarDoacoesResponsavelDoeId(infoDoe.doacoesid);
             colecaoDetalhes = negocioEnt.ConsultarDoacoesDetalhesDoacoesId(infoDoe.doacoesid);
             negocioEnt = null;
@@ -280,7 +280,7 @@ namespace WinForms.Entrada.Doacoes
 
         private void ConsultarDoador(int id)
         {
-            this.negocioMembro = new MembroNegocios(x);
+            this.negocioMembro = new MembroNegocios(conexao);
             this.infoMembro = this.negocioMembro.ConsultarMembroId(id);
             if (this.infoMembro != null)
             {
@@ -383,8 +383,8 @@ namespace WinForms.Entrada.Doacoes
                     doacoesid = 0,
                 };
 
-                negocioMembro = new MembroNegocios(x);
-                negocioEnt = new EntradaSaidaNegocios(x);
+                negocioMembro = new MembroNegocios(conexao);
+                negocioEnt = new EntradaSaidaNegocios(conexao);
                 // The donation header is inserted first because its generated id is needed by both
                 // the responsible-person rows and every detail row; a non-positive id skips
                 // everything else.
@@ -491,7 +491,7 @@ namespace WinForms.Entrada.Doacoes
 
         private void buttonPadrao_Click(object sender, EventArgs e)
         {
-            this.negocioMembro = new MembroNegocios(x);
+            this.negocioMembro = new MembroNegocios(conexao);
             PessoaInfo p = this.negocioMembro.ConsultarPessoaPadrao();
             PreencherDoador(p);
         }

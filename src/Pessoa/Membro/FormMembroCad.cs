@@ -26,7 +26,7 @@ namespace WinForms.Pessoa.Membro
         private CodDescricaoColecao colecaoGrupo;
         private CodDescricaoColecao colecaoProfissao;
         private CodDescricaoColecao colecaoConsagrado;
-        private string x = Form1.Empresa.empconexao;
+        private string conexao = Form1.Empresa.empconexao;
 
         #endregion Variáveis
 
@@ -73,7 +73,7 @@ namespace WinForms.Pessoa.Membro
             b.formatar(buttonSalvar);
             textBoxUF.MaxLength = 2;
             textBoxNatUf.MaxLength = 2;
-            negocioMembro = new MembroNegocios(x);
+            negocioMembro = new MembroNegocios(conexao);
             colecaoConsagrado = negocioMembro.ConsultarConsagrado();
             colecaoProfissao = negocioMembro.ConsultarProfissao();
             colecaoGrupo = negocioMembro.ConsultarGrupoSimples();
@@ -82,7 +82,7 @@ namespace WinForms.Pessoa.Membro
 
         private void ConsultarMembro(int id)
         {
-            negocioMembro = new MembroNegocios(x);
+            negocioMembro = new MembroNegocios(conexao);
             infoMembro = negocioMembro.ConsultarMembroId(id);
             PreencherFormPessoa();
         }
@@ -94,7 +94,7 @@ namespace WinForms.Pessoa.Membro
         private void ButtonEnd_Click(object sender, EventArgs e)
         {
             var b = new CepInfo();
-            negocioPessoa = new PessoaNegocio(x);
+            negocioPessoa = new PessoaNegocio(conexao);
             b = negocioPessoa.ConsultarCep(maskedTextBoxCep.Text);
             if (b != null)
             {
@@ -189,7 +189,7 @@ namespace WinForms.Pessoa.Membro
                     if (FormMessage.ShowMessegeQuestion("Deseja salvar o registro?") ==
                         DialogResult.Yes)
                     {
-                        negocioMembro = new MembroNegocios(x);
+                        negocioMembro = new MembroNegocios(conexao);
                         b = negocioMembro.InsertMembro(infoMembro);
                         if (b > 0)
                         {
@@ -967,7 +967,7 @@ namespace WinForms.Pessoa.Membro
             if (form.ShowDialog(this) == DialogResult.Yes)
             {
                 var n = form.SelecioneDescricao;
-                negocioMembro = new MembroNegocios(x);
+                negocioMembro = new MembroNegocios(conexao);
                 var NoEx = negocioMembro.InsertConsagrado(n);
                 if (NoEx > 0)
                 {
@@ -990,7 +990,7 @@ namespace WinForms.Pessoa.Membro
             if (form.ShowDialog(this) == DialogResult.Yes)
             {
                 var n = form.SelecioneDescricao;
-                negocioMembro = new MembroNegocios(x);
+                negocioMembro = new MembroNegocios(conexao);
                 var NoEx = negocioMembro.InsertGrupos(n);
                 if (NoEx > 0)
                 {
@@ -1014,7 +1014,7 @@ namespace WinForms.Pessoa.Membro
             if (form.ShowDialog(this) == DialogResult.Yes)
             {
                 var n = form.SelecioneDescricao;
-                negocioMembro = new MembroNegocios(x);
+                negocioMembro = new MembroNegocios(conexao);
                 var NoEx = negocioMembro.InsertProfissao(n);
                 if (NoEx > 0)
                 {
