@@ -69,8 +69,8 @@ namespace WinForms.Pessoa.Membro
         private void Inicializar()
         {
             InitializeComponent();
-            var b = new FormFormat(this);
-            b.formatar(buttonSalvar);
+            var formFormat = new FormFormat(this);
+            formFormat.formatar(buttonSalvar);
             textBoxUF.MaxLength = 2;
             textBoxNatUf.MaxLength = 2;
             negocioMembro = new MembroNegocios(conexao);
@@ -93,15 +93,15 @@ namespace WinForms.Pessoa.Membro
         /// </summary>
         private void ButtonEnd_Click(object sender, EventArgs e)
         {
-            var b = new CepInfo();
+            var cep = new CepInfo();
             negocioPessoa = new PessoaNegocio(conexao);
-            b = negocioPessoa.ConsultarCep(maskedTextBoxCep.Text);
-            if (b != null)
+            cep = negocioPessoa.ConsultarCep(maskedTextBoxCep.Text);
+            if (cep != null)
             {
-                textBoxLogradouro.Text = b.enderecologradouro;
-                textBoxBairro.Text = b.enderecobairro;
-                textBoxCidade.Text = b.enderecocidade;
-                textBoxUF.Text = b.enderecouf;
+                textBoxLogradouro.Text = cep.enderecologradouro;
+                textBoxBairro.Text = cep.enderecobairro;
+                textBoxCidade.Text = cep.enderecocidade;
+                textBoxUF.Text = cep.enderecouf;
                 textBoxComplemento.Select();
             }
             else
@@ -118,22 +118,22 @@ namespace WinForms.Pessoa.Membro
         /// </summary>
         private string DataCampo()
         {
-            var b = new FormAddData();
-            b.ShowDialog(this);
-            b.Dispose();
-            if (b.DialogResult == DialogResult.Yes)
-                return Convert.ToDateTime(b.textoData).ToString(
+            var form = new FormAddData();
+            form.ShowDialog(this);
+            form.Dispose();
+            if (form.DialogResult == DialogResult.Yes)
+                return Convert.ToDateTime(form.textoData).ToString(
                     "dd 'de' MMM 'de' yyyy");
             return "";
         }
 
         private void ButtonAddNiver_Click(object sender, EventArgs e)
         {
-            var b = DataCampo();
-            if (!string.IsNullOrEmpty(b)) textBoxNiver.Text = b;
-            if (!string.IsNullOrEmpty(b))
+            var data = DataCampo();
+            if (!string.IsNullOrEmpty(data)) textBoxNiver.Text = data;
+            if (!string.IsNullOrEmpty(data))
                 labelAno.Text = FormTextoFormat.CalcularAniversario(
-                    DateTime.Parse(b), "Vida", true).ToString() + " Anos";
+                    DateTime.Parse(data), "Vida", true).ToString() + " Anos";
             textBoxEmail.Select();
         }
 
@@ -181,7 +181,7 @@ namespace WinForms.Pessoa.Membro
             if (CamposObrigatorios())
             {
                 PreencherPessoaInfo();
-                var b = 0;
+                var resultado = 0;
                 // alterarRegistro is set only by PreencherFormPessoa, so a form opened on an
                 // existing record always takes the update path.
                 if (!alterarRegistro)
@@ -190,30 +190,30 @@ namespace WinForms.Pessoa.Membro
                         DialogResult.Yes)
                     {
                         negocioMembro = new MembroNegocios(conexao);
-                        b = negocioMembro.InsertMembro(infoMembro);
-                        if (b > 0)
+                        resultado = negocioMembro.InsertMembro(infoMembro);
+                        if (resultado > 0)
                         {
-                            infoMembro.pessoaid = b;
+                            infoMembro.pessoaid = resultado;
                             SelecionadoMembro = infoMembro;
                             // The new record is attributed to the logged-in user. With no user it
                             // falls back to the first admin in Form1.colecaoUser.
                             if (Form1.User != null)
                             {
-                                negocioMembro.InsertPessoaUserCad(b, Form1.User.useidpessoa);
+                                negocioMembro.InsertPessoaUserCad(resultado, Form1.User.useidpessoa);
                             }
                             else
                             {
-                                var r = Form1.colecaoUser.Where(w => w.useadmin).FirstOrDefault();
-                                negocioMembro.InsertPessoaUserCad(b, r.useidpessoa);                               
+                                var admin = Form1.colecaoUser.Where(w => w.useadmin).FirstOrDefault();
+                                negocioMembro.InsertPessoaUserCad(resultado, admin.useidpessoa);                               
                             }
                               
                             // Relation codes are 1 for mother, 2 for father and 3 for spouse. The
                             // ids are only set when the person was picked through Selecionar; a
                             // typed name alone leaves them at 0 and no link is written.
-                            if (mae > 0) negocioMembro.InsertParente(mae, b, 1);
-                            if (pai > 0) negocioMembro.InsertParente(pai, b, 2);
-                            if (conjuge > 0) negocioMembro.InsertParente(conjuge, b, 3);
-                            SalvarGrupos(b);
+                            if (mae > 0) negocioMembro.InsertParente(mae, resultado, 1);
+                            if (pai > 0) negocioMembro.InsertParente(pai, resultado, 2);
+                            if (conjuge > 0) negocioMembro.InsertParente(conjuge, resultado, 3);
+                            SalvarGrupos(resultado);
                         }
                     }
                 }
@@ -222,9 +222,9 @@ namespace WinForms.Pessoa.Membro
                     if (FormMessage.ShowMessegeQuestion(
                             "Deseja salvar as alterações?") == DialogResult.Yes)
                     {
-                        // b carries the update result into the shared success check below, where
+                        // resultado carries the update result into the shared success check below, where
                         // any value above 0 counts as saved.
-                        b = negocioMembro.UpdatePessoaMembro(infoMembro);
+                        resultado = negocioMembro.UpdatePessoaMembro(infoMembro);
                         negocioMembro.UpdatePessoaEnd(infoMembro.pessoaend);
                         
                         // Groups are rewritten on update only when the grid was changed, through
@@ -233,9 +233,9 @@ namespace WinForms.Pessoa.Membro
                     }
                 }
 
-                // Both branches report through b. A declined confirmation leaves b at 0 and shows
-                // the failure warning.
-                if (b > 0)
+                // Both branches report through resultado. A declined confirmation leaves it at 0
+                // and shows the failure warning.
+                if (resultado > 0)
                 {
                     buttonSalvar.Enabled = false;
                     FormMessage.ShowMessegeInfo("Salvo com sucesso!");
@@ -272,9 +272,9 @@ namespace WinForms.Pessoa.Membro
         /// </summary>
         private bool CamposObrigatorios()
         {
-            var s = textBoxNome.Text.Trim();
-            var t = maskedTextBoxTel1.Text.Trim();
-            var x = textBoxEmail.Text.Trim();
+            var nome = textBoxNome.Text.Trim();
+            var tel = maskedTextBoxTel1.Text.Trim();
+            var email = textBoxEmail.Text.Trim();
             // CPF is not trimmed. The mask excludes prompt and literals, so an untouched box
             // yields an empty string.
             var cpf = maskedTextBoxCpf.Text;
@@ -282,13 +282,13 @@ namespace WinForms.Pessoa.Membro
             switch (enumPessoa)
             {
                 case EnumPessoaTipo.Membro:
-                    if (string.IsNullOrEmpty(cpf) || string.IsNullOrEmpty(s) || string.IsNullOrEmpty(t) ||
-                        string.IsNullOrEmpty(x) || string.IsNullOrEmpty(compl))
+                    if (string.IsNullOrEmpty(cpf) || string.IsNullOrEmpty(nome) || string.IsNullOrEmpty(tel) ||
+                        string.IsNullOrEmpty(email) || string.IsNullOrEmpty(compl))
                     {
                         if (string.IsNullOrEmpty(cpf)) labelCpf.ForeColor = System.Drawing.Color.Red;
-                        if (string.IsNullOrEmpty(s)) labelNome.ForeColor = System.Drawing.Color.Red;
-                        if (string.IsNullOrEmpty(t)) labelTel.ForeColor = System.Drawing.Color.Red;
-                        if (string.IsNullOrEmpty(x)) labelEmail.ForeColor = System.Drawing.Color.Red;
+                        if (string.IsNullOrEmpty(nome)) labelNome.ForeColor = System.Drawing.Color.Red;
+                        if (string.IsNullOrEmpty(tel)) labelTel.ForeColor = System.Drawing.Color.Red;
+                        if (string.IsNullOrEmpty(email)) labelEmail.ForeColor = System.Drawing.Color.Red;
                         if (string.IsNullOrEmpty(compl)) labelComplemento.ForeColor = System.Drawing.Color.Red;
                         MessageBox.Show(
                             "Todos os campos, em vermelho, devem ser preenchidos!",
@@ -308,13 +308,13 @@ namespace WinForms.Pessoa.Membro
                         return false;
                     }
 
-                    if (string.IsNullOrEmpty(s) || string.IsNullOrEmpty(cpf))
+                    if (string.IsNullOrEmpty(nome) || string.IsNullOrEmpty(cpf))
                     {
-                        if (string.IsNullOrEmpty(s)) labelNome.ForeColor = System.Drawing.Color.Red;
+                        if (string.IsNullOrEmpty(nome)) labelNome.ForeColor = System.Drawing.Color.Red;
                         if (string.IsNullOrEmpty(cpf)) labelCpf.ForeColor = System.Drawing.Color.Red;
                         // The email label is marked red here but does not affect the result; only
                         // name and CPF decide it for employees.
-                        if (string.IsNullOrEmpty(x)) labelEmail.ForeColor = System.Drawing.Color.Red;
+                        if (string.IsNullOrEmpty(email)) labelEmail.ForeColor = System.Drawing.Color.Red;
                         MessageBox.Show(
                             "Todos os campos, em vermelho, devem ser preenchidos!",
                             "ADVERTÊNCIA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -324,9 +324,9 @@ namespace WinForms.Pessoa.Membro
                     return true;
                 case EnumPessoaTipo.Fornecedor:
 
-                    if (string.IsNullOrEmpty(s))
+                    if (string.IsNullOrEmpty(nome))
                     {
-                        if (string.IsNullOrEmpty(s)) labelNome.ForeColor = System.Drawing.Color.Red;
+                        if (string.IsNullOrEmpty(nome)) labelNome.ForeColor = System.Drawing.Color.Red;
                         MessageBox.Show(
                             "Todos os campos, em vermelho, devem ser preenchidos!",
                             "ADVERTÊNCIA", MessageBoxButtons.OK, MessageBoxIcon.Warning);
@@ -504,15 +504,15 @@ namespace WinForms.Pessoa.Membro
                     .ToString() + " Anos";
             }
 
-            var t = infoMembro.pessoatelefone.Split('/');
-            if (t.Length > 1)
+            var telefones = infoMembro.pessoatelefone.Split('/');
+            if (telefones.Length > 1)
             {
-                maskedTextBoxTel1.Text = t[0];
-                maskedTextBoxTel2.Text = t[1];
+                maskedTextBoxTel1.Text = telefones[0];
+                maskedTextBoxTel2.Text = telefones[1];
             }
             else
             {
-                maskedTextBoxTel1.Text = t[0];
+                maskedTextBoxTel1.Text = telefones[0];
             }
             maskedTextBoxCep.Text = infoMembro.pessoaend.enderecocep;
             textBoxComplemento.Text = infoMembro.pessoaend.enderecocomplemento;
@@ -582,10 +582,10 @@ namespace WinForms.Pessoa.Membro
             labelProfissaoDescricao.Text = infoMembro.membroidprofissao.descricao.ToUpper();
             // The grid is rebuilt from the stored links, so it matches what SalvarGrupos would
             // rewrite.
-            var c = negocioMembro.ConsultarPessoaMembroGrupos(infoMembro.pessoaid);
+            var grupos = negocioMembro.ConsultarPessoaMembroGrupos(infoMembro.pessoaid);
             dataGridViewGrupo.Rows.Clear();
-            if (c != null)
-                foreach (CodDescricaoInfo item in c)
+            if (grupos != null)
+                foreach (CodDescricaoInfo item in grupos)
                     dataGridViewGrupo.Rows.Add(item.cod, item.descricao);
             dataGridViewGrupo.ClearSelection();
             buttonSalvar.Enabled = false;
@@ -639,12 +639,12 @@ namespace WinForms.Pessoa.Membro
 
         private void buttonBatismo_Click(object sender, EventArgs e)
         {
-            var b = DataCampo();
+            var data = DataCampo();
 
-            if (!string.IsNullOrEmpty(b))
+            if (!string.IsNullOrEmpty(data))
             {
-                textBoxDataBatismo.Text = b;
-                labelAnoBatismo.Text = FormTextoFormat.CalcularAniversario(DateTime.Parse(b), "Batismo", true)
+                textBoxDataBatismo.Text = data;
+                labelAnoBatismo.Text = FormTextoFormat.CalcularAniversario(DateTime.Parse(data), "Batismo", true)
                     .ToString() + " Anos";
             }
 
@@ -653,12 +653,12 @@ namespace WinForms.Pessoa.Membro
 
         private void buttonDataReceb_Click(object sender, EventArgs e)
         {
-            var b = DataCampo();
+            var data = DataCampo();
 
-            if (!string.IsNullOrEmpty(b))
+            if (!string.IsNullOrEmpty(data))
             {
-                textBoxDataReceb.Text = b;
-                labelAnoReceb.Text = FormTextoFormat.CalcularAniversario(DateTime.Parse(b), "Congregação", true)
+                textBoxDataReceb.Text = data;
+                labelAnoReceb.Text = FormTextoFormat.CalcularAniversario(DateTime.Parse(data), "Congregação", true)
                     .ToString() + " Anos";
             }
 
@@ -667,21 +667,21 @@ namespace WinForms.Pessoa.Membro
 
         private void buttonAddDataCasamento_Click(object sender, EventArgs e)
         {
-            var b = DataCampo();
+            var data = DataCampo();
 
-            if (!string.IsNullOrEmpty(b))
+            if (!string.IsNullOrEmpty(data))
             {
-                textBoxDataCasamento.Text = b;
-                labelAnoCasam.Text = FormTextoFormat.CalcularAniversario(DateTime.Parse(b), "Casamento", true)
+                textBoxDataCasamento.Text = data;
+                labelAnoCasam.Text = FormTextoFormat.CalcularAniversario(DateTime.Parse(data), "Casamento", true)
                     .ToString() + " Anos";
             }
         }
 
         private void buttonAddDataFormacao_Click(object sender, EventArgs e)
         {
-            var b = DataCampo();
+            var data = DataCampo();
 
-            if (!string.IsNullOrEmpty(b)) textBoxDataFormacao.Text = b;
+            if (!string.IsNullOrEmpty(data)) textBoxDataFormacao.Text = data;
         }
 
         /// <summary>
@@ -774,12 +774,12 @@ namespace WinForms.Pessoa.Membro
         /// </summary>
         private void Selecionar(object o)
         {
-            var b = (Control) o;
+            var botao = (Control) o;
             var buscar = new FormMembroConsultar(EnumPessoaTipo.Membro);
             if (buscar.ShowDialog(this) == DialogResult.Yes)
             {
                 var info = buscar.SelecionadoCliente;
-                switch (b.Name)
+                switch (botao.Name)
                 {
                     case "buttonConjuge":
                         textBoxConjuge.Text = info.pessoanome;
@@ -911,19 +911,19 @@ namespace WinForms.Pessoa.Membro
         /// </summary>
         private void PesquisarTxtBox(CodDescricaoColecao colecao, object box, Label label, string texto = null)
         {
-            var t = (TextBox) box;
+            var caixa = (TextBox) box;
             string[] r = null;
             if (string.IsNullOrEmpty(texto))
-                r = SelecionarItem(colecao, t.Text);
+                r = SelecionarItem(colecao, caixa.Text);
             else
                 r = SelecionarItem(colecao, texto);
 
             if (r != null)
             {
-                t.Text = r[0];
+                caixa.Text = r[0];
                 label.Text = r[1];
                 // A resolved group code enables the add button and moves focus to it.
-                if (t.Name == "textBoxGruposCod")
+                if (caixa.Name == "textBoxGruposCod")
                 {
                     buttonAddGrupo.Enabled = true;
                     buttonAddGrupo.Select();
@@ -931,10 +931,10 @@ namespace WinForms.Pessoa.Membro
             }
             else if (string.IsNullOrEmpty(texto))
             {
-                if (t.Name == "textBoxCodConsagrado")
-                    PesquisarTxtBox(colecaoConsagrado, t, labelConsagradoDescricao, "MEMBRO");
-                if (t.Name == "textBoxProfissaoCod")
-                    PesquisarTxtBox(colecaoProfissao, t, labelProfissaoDescricao, "*TRABALHADOR");
+                if (caixa.Name == "textBoxCodConsagrado")
+                    PesquisarTxtBox(colecaoConsagrado, caixa, labelConsagradoDescricao, "MEMBRO");
+                if (caixa.Name == "textBoxProfissaoCod")
+                    PesquisarTxtBox(colecaoProfissao, caixa, labelProfissaoDescricao, "*TRABALHADOR");
             }
         }
 
@@ -966,13 +966,13 @@ namespace WinForms.Pessoa.Membro
             var form = new FormCadTexto();
             if (form.ShowDialog(this) == DialogResult.Yes)
             {
-                var n = form.SelecioneDescricao;
+                var descricao = form.SelecioneDescricao;
                 negocioMembro = new MembroNegocios(conexao);
-                var NoEx = negocioMembro.InsertConsagrado(n);
-                if (NoEx > 0)
+                var id = negocioMembro.InsertConsagrado(descricao);
+                if (id > 0)
                 {
-                    textBoxCodConsagrado.Text = string.Format("{0:000}", NoEx);
-                    labelConsagradoDescricao.Text = n;
+                    textBoxCodConsagrado.Text = string.Format("{0:000}", id);
+                    labelConsagradoDescricao.Text = descricao;
                     comboBoxRecebidoPor.Select();
                 }
             }
@@ -989,13 +989,13 @@ namespace WinForms.Pessoa.Membro
             var form = new FormCadTexto();
             if (form.ShowDialog(this) == DialogResult.Yes)
             {
-                var n = form.SelecioneDescricao;
+                var descricao = form.SelecioneDescricao;
                 negocioMembro = new MembroNegocios(conexao);
-                var NoEx = negocioMembro.InsertGrupos(n);
-                if (NoEx > 0)
+                var id = negocioMembro.InsertGrupos(descricao);
+                if (id > 0)
                 {
-                    textBoxGruposCod.Text = string.Format("{0:000}", NoEx);
-                    labelGruposDescricao.Text = n;
+                    textBoxGruposCod.Text = string.Format("{0:000}", id);
+                    labelGruposDescricao.Text = descricao;
                     buttonAddGrupo.Enabled = true;
                     buttonAddGrupo.Select();
                 }
@@ -1013,14 +1013,14 @@ namespace WinForms.Pessoa.Membro
             var form = new FormCadTexto();
             if (form.ShowDialog(this) == DialogResult.Yes)
             {
-                var n = form.SelecioneDescricao;
+                var descricao = form.SelecioneDescricao;
                 negocioMembro = new MembroNegocios(conexao);
-                var NoEx = negocioMembro.InsertProfissao(n);
-                if (NoEx > 0)
+                var id = negocioMembro.InsertProfissao(descricao);
+                if (id > 0)
                 {
                     colecaoProfissao = negocioMembro.ConsultarProfissao();
-                    textBoxProfissaoCod.Text = string.Format("{0:000}", NoEx);
-                    labelProfissaoDescricao.Text = n;
+                    textBoxProfissaoCod.Text = string.Format("{0:000}", id);
+                    labelProfissaoDescricao.Text = descricao;
                 }
             }
 
