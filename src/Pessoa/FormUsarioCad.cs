@@ -98,7 +98,7 @@ namespace WinForms.Pessoa
                 negUser = new UserNegocio(conexao);
 
                 //CONSULTA SE PESSOA É MEMBRO E SE TEM USUARIO EXISTENTE
-                infoMembro =(MembroInfo)negUser.ConsultarMembroId(infoPessoa.pessoaid);                
+                infoMembro = negUser.ConsultarMembroId(infoPessoa.pessoaid);                
                 // A member shown before is cleared, so a refused one cannot be created with Criar.
                 LimparCampos();
 

@@ -42,11 +42,11 @@ namespace WinForms.Entrada.Caixa
                 this.Text = "Lançamentos do caixa.";
                 Mes = FormTextoFormat.MesNome(infoF.caixamesfechamentoidcaixa.caixamesnum);
                 labelTitle.Text = "CAIXA DO MÊS DE " + Mes + "/" + infoF.caixamesfechamentoidcaixa.caixamesano;
-                labelNome.Text = "Caixa Aberto por: " + ((MembroInfo)infoF.caixamesfechamentoidcaixa.caixamesiduser).Titulo() + "\n" + infoF.caixamesfechamentoidcaixa.caixamesdataregistro.ToLongDateString() +
+                labelNome.Text = "Caixa Aberto por: " + infoF.caixamesfechamentoidcaixa.caixamesiduser.Titulo() + "\n" + infoF.caixamesfechamentoidcaixa.caixamesdataregistro.ToLongDateString() +
                     " às " + infoF.caixamesfechamentoidcaixa.caixamesdataregistro.ToShortTimeString();
                 if(infoF.caixamesfechamentoid > 0)
                 {
-                    labelNomeF.Text = "Caixa Aberto por: " + ((MembroInfo)infoF.caixamesfechamentoiduser).Titulo() + "\n" + infoF.caixamesfechamentodataregistro.ToLongDateString() +
+                    labelNomeF.Text = "Caixa Aberto por: " + infoF.caixamesfechamentoiduser.Titulo() + "\n" + infoF.caixamesfechamentodataregistro.ToLongDateString() +
                     " às " + infoF.caixamesfechamentodataregistro.ToShortTimeString();
                 }
                 else

@@ -38,7 +38,6 @@ namespace WinForms.Entrada.Conta
         /// </summary>
         private void BuscarContas()
         {
-            colecaoConta = new ContaBancariaColecao();
             negocioEnt = new EntradaSaidaNegocios(conexao);
             colecaoConta = negocioEnt.ConsultarBancoConta();
             PreencherGrid(colecaoConta);

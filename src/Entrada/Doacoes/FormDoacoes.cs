@@ -117,9 +117,7 @@ namespace WinForms.Entrada.Doacoes
             // typed code and the name "NAO NOMINAL".
             if (p.pessoapadrao == false)
             {
-                // This assumes the loaded member is a PessoaFisicaInfo; the cast yields null
-                // otherwise.
-                this.textBoxCpf.Text = (infoMembro as PessoaFisicaInfo).fisicacpf;
+                this.textBoxCpf.Text = infoMembro.fisicacpf;
                 this.textBoxConsagrado.Text = infoMembro.membroidconsagrado.descricao;
                 this.textBoxValor.Text = infoMembro.membroultimodizimo.ToString();
                 if (this.infoMembro.membrodizimista == false)

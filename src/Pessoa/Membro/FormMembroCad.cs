@@ -93,9 +93,8 @@ namespace WinForms.Pessoa.Membro
         /// </summary>
         private void ButtonEnd_Click(object sender, EventArgs e)
         {
-            var cep = new CepInfo();
             negocioPessoa = new PessoaNegocio(conexao);
-            cep = negocioPessoa.ConsultarCep(maskedTextBoxCep.Text);
+            var cep = negocioPessoa.ConsultarCep(maskedTextBoxCep.Text);
             if (cep != null)
             {
                 textBoxLogradouro.Text = cep.enderecologradouro;

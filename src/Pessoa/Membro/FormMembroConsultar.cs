@@ -99,7 +99,7 @@ namespace WinForms.Pessoa.Membro
         {
             if (colecao != null)
             {
-                dataGridViewPesquisarCliente.DataSource = (MembroColecao)colecao;
+                dataGridViewPesquisarCliente.DataSource = colecao;
             }
             else
             {
@@ -108,13 +108,11 @@ namespace WinForms.Pessoa.Membro
                     pessoanome = "NENHUM REGISTRO FOI ENCONTRADO!"
                 };
 
-                MembroColecao c = new MembroColecao() { info };
-
-                colecao = c;
+                colecao = new MembroColecao() { info };
 
                 dataGridViewPesquisarCliente.DataSource = null;
 
-                dataGridViewPesquisarCliente.DataSource = (MembroColecao)colecao;
+                dataGridViewPesquisarCliente.DataSource = colecao;
             }
             // Moves focus off the grid. Together with ClearSelection this leaves no row shown as
             // selected.
@@ -411,7 +409,7 @@ namespace WinForms.Pessoa.Membro
 
                     // Compares cod as an integer. The "*" entry (cod 0) never gets here, because
                     // the text check above skips it.
-                    foreach (var v in colecao.Where(w => w.membroidconsagrado.cod == Convert.ToInt32(info.cod)))
+                    foreach (var v in colecao.Where(w => w.membroidconsagrado.cod == info.cod))
                     {
                         linqTest.Add(v);
                     }
@@ -432,7 +430,7 @@ namespace WinForms.Pessoa.Membro
 
                         CodDescricaoInfo info = (CodDescricaoInfo)comboBoxGrupo.SelectedItem;
 
-                        if (colecaoGrupo.Where(w => w.cod == Convert.ToInt32(info.cod)).FirstOrDefault() != null)
+                        if (colecaoGrupo.Where(w => w.cod == info.cod).FirstOrDefault() != null)
                         {
                             linqTest.Add(v);
                         }
@@ -826,23 +824,15 @@ namespace WinForms.Pessoa.Membro
                 {
                     // An empty row followed by a titled row with id 0 separates the wedding list.
                     // Only the titled row has a name, so only it gets the green header style.
-                    MembroInfo membroInfo = new MembroInfo()
+                    colecaoMembros.Add(new MembroInfo()
                     {
                         pessoanome = ""
-                    };
+                    });
 
-                    MembroInfo info = membroInfo;
-
-                    colecaoMembros.Add(info);
-
-                    MembroInfo membroInfo1 = new MembroInfo()
+                    colecaoMembros.Add(new MembroInfo()
                     {
                         pessoanome = "ANIVERSARIANTES DO MÊS: CASAMENTO"
-                    };
-
-                    info = membroInfo1;
-
-                    colecaoMembros.Add(info);
+                    });
 
                     foreach (var v in niverCasa)
                     {
