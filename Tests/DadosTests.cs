@@ -152,7 +152,7 @@ namespace Tests
         [InlineData("529.982.247-2X", false)]
         public void CpfCnpjDigitos(string texto, bool valido)
         {
-            Assert.Equal(valido, new ValidarCpfCnpj(texto).CpfCpnjValido());
+            Assert.Equal(valido, new ValidarCpfCnpj(texto).CpfCnpjValido());
         }
     }
 }

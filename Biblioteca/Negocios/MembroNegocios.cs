@@ -173,7 +173,7 @@ namespace Negocios
         }
 
         /// <summary>
-        /// The distinct UFs of the stored addresses, in LocaclA.
+        /// The distinct UFs of the stored addresses, in LocalA.
         /// </summary>
         public LocalListColecao ConsultarListaEstado()
         {
@@ -181,7 +181,7 @@ namespace Negocios
         }
 
         /// <summary>
-        /// UF in LocaclA and city in LocalB.
+        /// UF in LocalA and city in LocalB.
         /// </summary>
         public LocalListColecao ConsultarListaCidade()
         {
@@ -189,7 +189,7 @@ namespace Negocios
         }
 
         /// <summary>
-        /// City in LocaclA and bairro in LocalB.
+        /// City in LocalA and bairro in LocalB.
         /// </summary>
         public LocalListColecao ConsultarListaBairro()
         {
@@ -202,7 +202,7 @@ namespace Negocios
             string sql = "SELECT DISTINCT " + colunaA + " AS a, " + colunaB + " AS b FROM endereco WHERE " + colunaA +
                 " <> '' ORDER BY 1, 2";
             foreach (DataRow r in acesso.ExecutarConsulta(sql).Rows)
-                colecao.Add(new LocalListInfo { LocaclA = Convert.ToString(r["a"]), LocalB = Convert.ToString(r["b"]) });
+                colecao.Add(new LocalListInfo { LocalA = Convert.ToString(r["a"]), LocalB = Convert.ToString(r["b"]) });
             return colecao;
         }
 
@@ -310,10 +310,10 @@ namespace Negocios
                 new { descricao }));
         }
 
-        public int InsertDoacoesResponsavel(int doecoesid, int pessoaid)
+        public int InsertDoacoesResponsavel(int doacoesid, int pessoaid)
         {
             return acesso.ExecutarManipulacao("INSERT INTO doacoesresponsavel (responsaveliddoacoes, responsavelidpessoa) " +
-                "VALUES (@doecoesid, @pessoaid)", new { doecoesid, pessoaid });
+                "VALUES (@doacoesid, @pessoaid)", new { doacoesid, pessoaid });
         }
     }
 }

@@ -15,7 +15,7 @@ namespace Negocios
             this.texto = texto?.Replace(".", "").Replace("-", "").Replace("/", "");
         }
 
-        public bool CpfCpnjValido()
+        public bool CpfCnpjValido()
         {
             if (texto == null || !texto.All(char.IsDigit))
                 return false;

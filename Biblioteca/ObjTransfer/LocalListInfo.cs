@@ -4,7 +4,7 @@ namespace ObjTransfer
 {
     public class LocalListInfo
     {
-        public string LocaclA { get; set; }
+        public string LocalA { get; set; }
         public string LocalB { get; set; }
     }
 

@@ -67,7 +67,7 @@ namespace WinForms.Pessoa
         {
             ValidarCpfCnpj validar = new ValidarCpfCnpj(maskedTextBoxCpf.Text);
 
-            if (validar.CpfCpnjValido())
+            if (validar.CpfCnpjValido())
                 panel1.Enabled = true;
             else
             {

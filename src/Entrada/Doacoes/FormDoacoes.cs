@@ -395,7 +395,7 @@ namespace WinForms.Entrada.Doacoes
                     if (colecaoResp != null)
                     {
                         foreach (PessoaInfo p in colecaoResp)
-                            negocioMembro.InsertDoacoesResponsavel(doecoesid: doacoesid, pessoaid: p.pessoaid);
+                            negocioMembro.InsertDoacoesResponsavel(doacoesid: doacoesid, pessoaid: p.pessoaid);
                     }
 
                     foreach (DataGridViewRow row in dataGridViewDoe.Rows)

@@ -436,7 +436,7 @@ namespace WinForms.Pessoa.Membro
                     if (infoMembro == null)
                     {
                         var validcpf = new ValidarCpfCnpj(maskedTextBoxCpf.Text);
-                        if (validcpf.CpfCpnjValido())
+                        if (validcpf.CpfCnpjValido())
                         {
                             var clienteInfo = negocioMembro.ConsultarPessoaIdent(maskedTextBoxCpf.Text);
                             if (clienteInfo != null)

@@ -221,7 +221,7 @@ namespace WinForms.Pessoa.Membro
             {
                 foreach (LocalListInfo i in colecaoEstado)
                 {
-                    comboBoxUF.Items.Add(i.LocaclA);
+                    comboBoxUF.Items.Add(i.LocalA);
                 }
             }
 
@@ -626,7 +626,7 @@ namespace WinForms.Pessoa.Membro
         }
 
         /// <summary>
-        /// Rebuilds the city list for the chosen state from colecaoCidade (LocaclA is the state,
+        /// Rebuilds the city list for the chosen state from colecaoCidade (LocalA is the state,
         /// LocalB the city). Resetting the city to "*" also clears the neighbourhood list through
         /// its own handler.
         /// </summary>
@@ -639,7 +639,7 @@ namespace WinForms.Pessoa.Membro
 
             if (comboBoxUF.Text != "*")
             {
-                foreach (var v in colecaoCidade.Where(w => w.LocaclA == comboBoxUF.Text))
+                foreach (var v in colecaoCidade.Where(w => w.LocalA == comboBoxUF.Text))
                 {
                     comboBoxCidade.Items.Add(v.LocalB);
                 }
@@ -648,7 +648,7 @@ namespace WinForms.Pessoa.Membro
         }
 
         /// <summary>
-        /// Same cascade one level down: LocaclA is the city and LocalB the neighbourhood.
+        /// Same cascade one level down: LocalA is the city and LocalB the neighbourhood.
         /// </summary>
         private void comboBoxCidade_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -658,7 +658,7 @@ namespace WinForms.Pessoa.Membro
 
             if (comboBoxCidade.Text != "*")
             {
-                foreach (var v in colecaoBairro.Where(w => w.LocaclA == comboBoxCidade.Text))
+                foreach (var v in colecaoBairro.Where(w => w.LocalA == comboBoxCidade.Text))
                 {
                     comboBoxBairro.Items.Add(v.LocalB);
                 }
