@@ -81,13 +81,13 @@ namespace WinForms.Pessoa.Membro
         {
             dataGridViewPesquisarCliente.DataSource = null;
 
-            MembroColecao linqTest = new MembroColecao();
+            MembroColecao filtrados = new MembroColecao();
             foreach (var v in colecaoMembros.Where(w => w.pessoanome.ToUpper().Contains(pesquisa.ToUpper())))
             {
-                linqTest.Add(v);
+                filtrados.Add(v);
             }
 
-            dataGridViewPesquisarCliente.DataSource = linqTest;
+            dataGridViewPesquisarCliente.DataSource = filtrados;
             dataGridViewPesquisarCliente.ClearSelection();
         }
 
@@ -324,7 +324,7 @@ namespace WinForms.Pessoa.Membro
 
             MembroColecao colecao = colecaoMembros;
 
-            MembroColecao linqTest = new MembroColecao();
+            MembroColecao filtrados = new MembroColecao();
 
             if (String.IsNullOrEmpty(textBoxCod.Text + textBoxRG.Text + maskedTextBoxCpf.Text + maskedTextBoxTel.Text + textBoxMail.Text))
             {
@@ -334,76 +334,76 @@ namespace WinForms.Pessoa.Membro
                     bool sexo = comboBoxSexo.Text == "M" ? true : false;
                     foreach (var v in colecao.Where(w => w.membrosexo == sexo))
                     {
-                        linqTest.Add(v);
+                        filtrados.Add(v);
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
 
                 if (comboBoxCivil.Text != "*")
                 {
-                    linqTest = new MembroColecao();
+                    filtrados = new MembroColecao();
                     foreach (var v in colecao.Where(w => w.membrocivil == comboBoxCivil.Text))
                     {
-                        linqTest.Add(v);
+                        filtrados.Add(v);
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
 
                 if (comboBoxSangue.Text != "*")
                 {
-                    linqTest = new MembroColecao();
+                    filtrados = new MembroColecao();
                     foreach (var v in colecao.Where(w => w.membrosangue == comboBoxSangue.Text))
                     {
-                        linqTest.Add(v);
+                        filtrados.Add(v);
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
 
                 if (comboBoxNivel.Text != "*")
                 {
-                    linqTest = new MembroColecao();
+                    filtrados = new MembroColecao();
                     foreach (var v in colecao.Where(w => w.membronivelescolar == comboBoxNivel.Text))
                     {
-                        linqTest.Add(v);
+                        filtrados.Add(v);
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
 
                 if (comboBoxRecebidoPor.Text != "*")
                 {
-                    linqTest = new MembroColecao();
+                    filtrados = new MembroColecao();
                     foreach (var v in colecao.Where(w => w.membrorecebidapor == comboBoxRecebidoPor.Text))
                     {
-                        linqTest.Add(v);
+                        filtrados.Add(v);
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
 
                 if (comboBoxDizimista.Text != "*")
                 {
-                    linqTest = new MembroColecao();
+                    filtrados = new MembroColecao();
                     bool dizimista = comboBoxDizimista.Text == "SIM" ? true : false;
                     foreach (var v in colecao.Where(w => w.membrodizimista == dizimista))
                     {
-                        linqTest.Add(v);
+                        filtrados.Add(v);
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
 
                 if (comboBoxBatizado.Text != "*")
                 {
-                    linqTest = new MembroColecao();
+                    filtrados = new MembroColecao();
                     bool batizado = comboBoxBatizado.Text == "SIM" ? true : false;
                     foreach (var v in colecao.Where(w => w.membrobatizada == batizado))
                     {
-                        linqTest.Add(v);
+                        filtrados.Add(v);
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
 
                 if (comboBoxPosicao.Text != "*")
                 {
-                    linqTest = new MembroColecao();
+                    filtrados = new MembroColecao();
 
                     CodDescricaoInfo info = (CodDescricaoInfo)comboBoxPosicao.SelectedItem;
 
@@ -411,9 +411,9 @@ namespace WinForms.Pessoa.Membro
                     // the text check above skips it.
                     foreach (var v in colecao.Where(w => w.membroidconsagrado.cod == info.cod))
                     {
-                        linqTest.Add(v);
+                        filtrados.Add(v);
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
 
                 // Queries the groups of each remaining member one at a time, so this costs one
@@ -421,7 +421,7 @@ namespace WinForms.Pessoa.Membro
                 // first.
                 if (comboBoxGrupo.Text != "*")
                 {
-                    linqTest = new MembroColecao();
+                    filtrados = new MembroColecao();
                     negocioMembro = new MembroNegocios(conexao);
 
                     foreach (MembroInfo v in colecao)
@@ -432,58 +432,58 @@ namespace WinForms.Pessoa.Membro
 
                         if (colecaoGrupo.Where(w => w.cod == info.cod).FirstOrDefault() != null)
                         {
-                            linqTest.Add(v);
+                            filtrados.Add(v);
                         }
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
 
                 if (comboBoxProfissao.Text != "*")
                 {
-                    linqTest = new MembroColecao();
+                    filtrados = new MembroColecao();
 
                     CodDescricaoInfo info = (CodDescricaoInfo)comboBoxProfissao.SelectedItem;
 
                     foreach (var v in colecao.Where(w => w.membroidprofissao.cod == info.cod))
                     {
-                        linqTest.Add(v);
+                        filtrados.Add(v);
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
 
                 if (comboBoxUF.Text != "*")
                 {
-                    linqTest = new MembroColecao();
+                    filtrados = new MembroColecao();
                     foreach (var v in colecao.Where(w => w.pessoaend.enderecouf == comboBoxUF.Text))
                     {
-                        linqTest.Add(v);
+                        filtrados.Add(v);
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
 
                 if (comboBoxCidade.Text != "*")
                 {
-                    linqTest = new MembroColecao();
+                    filtrados = new MembroColecao();
                     foreach (var v in colecao.Where(w => w.pessoaend.enderecocidade == comboBoxCidade.Text))
                     {
-                        linqTest.Add(v);
+                        filtrados.Add(v);
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
 
                 if (comboBoxBairro.Text != "*")
                 {
-                    linqTest = new MembroColecao();
+                    filtrados = new MembroColecao();
                     foreach (var v in colecao.Where(w => w.pessoaend.enderecobairro == comboBoxBairro.Text))
                     {
-                        linqTest.Add(v);
+                        filtrados.Add(v);
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
 
                 if (comboBoxFilhos.Text != "*")
                 {
-                    linqTest = new MembroColecao();
+                    filtrados = new MembroColecao();
 
                     // The entries "00" to "03" parse to 0 to 3 children. "04+" means more than 3.
                     if (comboBoxFilhos.Text != "04+")
@@ -491,17 +491,17 @@ namespace WinForms.Pessoa.Membro
 
                         foreach (var v in colecao.Where(w => w.membrofilho == Convert.ToInt32(comboBoxFilhos.Text)))
                         {
-                            linqTest.Add(v);
+                            filtrados.Add(v);
                         }
                     }
                     else
                     {
                         foreach (var v in colecao.Where(w => w.membrofilho > 3))
                         {
-                            linqTest.Add(v);
+                            filtrados.Add(v);
                         }
                     }
-                    colecao = linqTest;
+                    colecao = filtrados;
                 }
             }
             else
