@@ -13,7 +13,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// The rules the jobs rest on, at the data layer.
+    /// The rules the screens rest on, at the data layer.
     /// </summary>
     public class DadosTests : Banco
     {
